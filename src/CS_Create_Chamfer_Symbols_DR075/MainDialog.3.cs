@@ -1,0 +1,338 @@
+using System;
+using System.Windows.Forms;
+using Tekla.Structures.Dialog;
+using Tekla.Structures.Model;
+using Tekla.Structures.Drawing;
+using System.ComponentModel;
+using Tekla.Structures.Catalogs;
+using T3D = Tekla.Structures.Geometry3d;
+using cs_net_lib;
+using Tekla.Structures.Datatype;
+
+namespace CS_Create_Chamfer_Symbols_DR075
+{
+    #pragma warning disable 0108
+    #pragma warning disable 1591
+
+    /// <summary>
+    /// main and only form of application.
+    /// </summary>
+    public partial class MainDialog : ApplicationFormBase
+    {
+        /// <summary>
+        /// Runs on the background worker thread: connects to the model and drawings, reads the
+        /// dialog settings, hands them to CreateChamfers and reports progress on a 0 to 1000 scale.
+        /// </summary>
+        void RunChamferWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                model = new Model();
+                drawingHandler = new DrawingHandler();
+                if( ! drawingHandler.GetConnectionStatus() )
+                {
+                    //Show connection errors
+                    MessageBox.Show(localization.GetText("connectionErrors"), localization.GetText("main"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+            }
+            catch (Exception)
+            {
+                //Show connection errors
+                MessageBox.Show(localization.GetText("connectionErrors"), localization.GetText("main"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+
+            //workplane restoring
+            SetPlane workplane = new SetPlane(model);
+            workplane.Begin();
+
+            // Resets the bar to empty before processing starts; UpdateProgressBar maps 0 and
+            // anything below it to an empty bar.
+            backgroundWorker.ReportProgress(0);
+
+            // -1 stays the value when the box is empty; when the text does not parse, TryParse
+            // sets the out value to 0 instead of keeping -1.
+            double maxChamferForCutParts = -1;
+            string tempDouble = GetAttributeValue<string>(firstDistanceTextBox);
+            if (tempDouble != string.Empty)
+            {
+                // Dots are turned into commas before parsing, so "2.5" and "2,5" give the same
+                // number only under a culture whose decimal separator is a comma.
+                double.TryParse(tempDouble.Replace('.', ','), out maxChamferForCutParts);
+            }
+
+            double maxChamferForMergedParts = -1;
+            tempDouble = GetAttributeValue<string>(extrasTextBox5);
+            if (tempDouble != string.Empty)
+            {
+                double.TryParse(tempDouble.Replace('.', ','), out maxChamferForMergedParts);
+            }
+
+            // A negative stored index is reset to 0 here, so the flag passed below as
+            // extrasCombo10 == 0 is true in that case.
+            if (GetAttributeValue<int>(extrasCombo10) < 0)
+            {
+                SetAttributeValue(extrasCombo10, 0);
+            }
+
+            //get symbols user selected in listboxes
+            Constants.DialogSymbol diaSymMain = CreateSymbol(GetAttributeValue<string>(extraSymbolComboBox), GetAttributeValue<int>(extraNumberComboBox), GetAttributeValue<int>(extraAngleComboBox),
+                GetAttributeValue<string>(extraHeightTextBox), GetAttributeValue<int>(extraColorComboBox));
+            Constants.DialogSymbol diaSymOther = CreateSymbol(GetAttributeValue<string>(extrasCombo1), GetAttributeValue<int>(extrasCombo3), GetAttributeValue<int>(endSymbolCombo),
+                GetAttributeValue<string>(extrasTextBox1), GetAttributeValue<int>(cornerSymbolCombo));
+
+
+            chamferCreator = new CreateChamfers(model, drawingHandler, localization);
+            chamferCreator.CreateChamfersInit(CollectSymbols(), diaSymMain, diaSymOther, buttonClickedOptions,
+                                                 ParseSymbolNames(),
+                                                 GetAttributeValue<int>(modeComboBox) == 0,
+                                                 CollectChamfers(),
+                                                 maxChamferForCutParts, maxChamferForMergedParts,
+                                                 GetAttributeValue<int>(extrasCombo5) == 0,
+                                                 GetAttributeValue<int>(extrasCombo4) == 0,
+                                                 GetAttributeValue<int>(extrasCombo10) == 0,
+                                                 firstComboItem,
+                                                 secondComboItem,
+                                                 HasValidSectionNames());
+
+
+            // The finally block runs on both the early return and an exception from Process, so
+            // warnings are shown, the workplane restored and the model committed in every case.
+            try
+            {
+                bool progress = chamferCreator.Process(backgroundWorker);
+                if (!progress)
+                {
+                    // A false result still drives the bar to its maximum before returning.
+                    backgroundWorker.ReportProgress(1000);
+                    return;
+                }
+            }
+            finally
+            {
+                //if there were warnings, the warnings will be shown
+                string warnings = chamferCreator.GetWarningMessages();
+                if (warnings != string.Empty)
+                {
+                    MessageBox.Show(warnings, localization.GetText("main"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+
+
+                //restore workplane and commit model
+                workplane.End();
+                model.CommitChanges();
+            }
+
+            backgroundWorker.ReportProgress(1000);
+        }
+
+        /// <summary>
+        /// Values between 0 and Maximum are used as given; anything at or above Maximum clamps to
+        /// full and anything at or below 0 clamps to empty, so the bar never gets an out-of-range
+        /// value.
+        /// </summary>
+        void UpdateProgressBar(object sender, ProgressChangedEventArgs e)
+        {
+            //update report
+            if ((e.ProgressPercentage < progressBar1.Maximum) && (e.ProgressPercentage > 0))
+            {
+                progressBar1.Value = e.ProgressPercentage;
+            }
+            else if (e.ProgressPercentage >= progressBar1.Maximum)
+            {
+                //max if over
+                progressBar1.Value = progressBar1.Maximum;
+            }
+            else
+            {
+                //min if under
+                progressBar1.Value = 0;
+            }
+        }
+
+        private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            //if cancelled
+            if (e.Cancelled)
+            {
+                // Only cancellation resets the bar; a normal finish leaves it where the last
+                // report put it.
+                progressBar1.Value = 0;
+            }
+        }
+
+        /// <summary>
+        /// When selection is changed, enable other needed controls
+        /// </summary>
+        private void UpdateControlStates2(object sender, EventArgs e)
+        {
+            bool enable1, enable2;
+
+            // Only the fifth image option enables the extra controls; the second group also needs
+            // a drawing type other than the first entry.
+            switch (extrasImageCombo.SelectedIndex)
+            {
+                case 4:
+                    enable2 = true;
+                    enable1 = drawingTypeCombo2.SelectedIndex > 0;
+                    break;
+
+                //others
+                default:
+                    enable2 = false;
+                    enable1 = false;
+                    break;
+            }
+
+            enableCheckBox2.Enabled = enable2;
+            drawingTypeCombo2.Enabled = enable2;
+            chamfer3Edges.Enabled = enable2;
+            extrasOptionCheckBox.Enabled = enable2;
+            chamfer3Symbols.Enabled = enable2;
+            enableSymbolCheckBox.Enabled = enable2;
+
+            chamfer5Edges.Enabled = enable1;
+            secondExtraCheckBox.Enabled = enable1;
+            chamfer5Symbols.Enabled = enable1;
+            secondOptionCheckBox.Enabled = enable1;
+        }
+
+        private void SaveStartSymbolName(object sender, EventArgs e)
+        {
+            // Empty text is not stored, so the previous attribute value is kept.
+            if (extrasCombo1.Text != string.Empty)
+            {
+                SetAttributeValue(extrasCombo1, extrasCombo1.Text);
+            }
+        }
+
+        private void SaveStartSymbolTypeIndex(object sender, EventArgs e)
+        {
+            // SelectedIndex is -1 when nothing is selected; such a value is never stored.
+            if (extrasCombo3.SelectedIndex >= 0)
+            {
+                SetAttributeValue(extrasCombo3, extrasCombo3.SelectedIndex);
+            }
+        }
+
+        private void SaveEndSymbolIndex(object sender, EventArgs e)
+        {
+            if (endSymbolCombo.SelectedIndex >= 0)
+            {
+                SetAttributeValue(endSymbolCombo, endSymbolCombo.SelectedIndex);
+            }
+        }
+
+        /// <summary>
+        /// Task to throw when list box is draw
+        /// </summary>
+        private void DrawSymbolItem(object sender, DrawItemEventArgs e)
+        {
+            DrawColorItem(e);
+        }
+
+        private void ValidateOffset(object sender, EventArgs e)
+        {
+            //check if is double
+            if ((extrasTextBox1.Text != string.Empty) && (double.TryParse(extrasTextBox1.Text, out double test)))
+            {
+                SetAttributeValue(extrasTextBox1, test);
+            }
+            else
+            {
+                //default           
+                SetAttributeValue(extrasTextBox1, 4.0);
+            }
+        }
+
+        private void SaveCornerSymbolIndex(object sender, EventArgs e)
+        {
+            if (cornerSymbolCombo.SelectedIndex >= 0)
+            {
+                SetAttributeValue(cornerSymbolCombo, cornerSymbolCombo.SelectedIndex);
+            }
+        }
+
+        private void OnFirstSymbolChanged(object sender, EventArgs e)
+        {
+            ComboBox combo = (ComboBox)sender;
+            bool enable = false;
+
+            //user selected comboboxitem?
+            if (combo.SelectedIndex > 0)
+            {
+                firstComboItem = (ComboboxItem)combo.SelectedItem;
+                enable = true;
+            }
+            else
+            {
+                firstComboItem = null;
+            }
+
+            chamfer4Edges.Enabled = enable;
+            extraEdgeCheckBox.Enabled = enable;
+            chamfer4Symbols.Enabled = enable;
+            firstOptionTextBox.Enabled = enable;
+        }
+
+        private void OnSecondSymbolChanged(object sender, EventArgs e)
+        {
+            ComboBox combo = (ComboBox)sender;
+            bool enable = false;
+
+            //user selected comboboxitem?
+            if (combo.SelectedIndex > 0)
+            {
+                secondComboItem = (ComboboxItem)combo.SelectedItem;
+                enable = true;
+            }
+            else
+            {
+                secondComboItem = null;
+            }
+
+            chamfer5Edges.Enabled = enable;
+            secondExtraCheckBox.Enabled = enable;
+            chamfer5Symbols.Enabled = enable;
+            secondOptionCheckBox.Enabled = enable;
+        }
+
+        /// <summary>
+        /// Checks if any of the entered texts is a known section name.
+        /// </summary>
+        private bool HasValidSectionNames()
+        {
+            // Entries are separated by ';'. Each one is upper-cased and compared exactly, with no
+            // trimming, so " HEA" does not match. Empty text gives one empty entry.
+            string[] inputSplitted = angleTextBox.Text.Split(';');
+            bool found = false;
+            foreach (var part in inputSplitted)
+            {
+                // Stops at the first match; the inner loop condition also stops as soon as found
+                // is true.
+                if (found)
+                {
+                    break;
+                }
+
+                for (int i = 0; i < Constants.sectionNames.Length && !found; i++)
+                {
+                    found = part.ToUpper() == Constants.sectionNames[i];
+                }
+            }
+
+            return found;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
