@@ -68,7 +68,7 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 			// Get PartsInView lists
 			Drawing drawing = drawingHandler.GetActiveDrawing();
 
-			if( applyOption == Constants.ButtonClickedOptions.ACTIVE_VIEW) {
+			if( applyOption == Constants.ButtonClickedOptions.SELECTED_PARTS) {
 				if( drawing != null) {
 					DrawingObjectEnumerator drawingSelectedObjects = drawingHandler.GetDrawingObjectSelector().GetSelected();
 					List<int> mpTreatedList = new List<int>();

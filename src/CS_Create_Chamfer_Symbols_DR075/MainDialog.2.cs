@@ -8,8 +8,6 @@ namespace CS_Create_Chamfer_Symbols_DR075
 {
     public partial class MainDialog : ApplicationFormBase
     {
-        private TextBox symbol7Height;
-
         /// <summary>
         /// SelectedIndex is -1 when nothing is selected. That case is skipped, so the attribute
         /// keeps its last value. The colour, number and angle handlers all use this guard.

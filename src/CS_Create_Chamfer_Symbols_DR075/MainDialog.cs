@@ -10,6 +10,8 @@ using Tekla.Structures.Dialog.UIControls;
 
 namespace CS_Create_Chamfer_Symbols_DR075
 {
+    public delegate void CloseDialog();
+
     public partial class MainDialog : ApplicationFormBase
     {
         public Tekla.Structures.Model.Model model;
@@ -26,7 +28,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             #region Instance Fields
 
         private System.ComponentModel.IContainer components;
-        private Tekla.Structures.Dialog.UIControls.SaveLoad saveLoad1;
+        private Tekla.Structures.Dialog.UIControls.SaveLoad saveLoad;
         private System.Windows.Forms.HelpProvider helpProvider;
         private System.Windows.Forms.Button closeButton;
         private System.Windows.Forms.TabPage generalTab;
@@ -53,7 +55,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         private System.Windows.Forms.ComboBox firstColorCombo;
         private System.Windows.Forms.ComboBox primaryIndexCombo;
         private System.Windows.Forms.ComboBox angleValueCombo;
-        private System.Windows.Forms.Label secondaryLabel;
+        private System.Windows.Forms.Label symbolAngleLabel;
         private System.Windows.Forms.ComboBox secondaryAngleCombo;
         private System.Windows.Forms.TextBox secondaryTextBox;
         private System.Windows.Forms.ComboBox secondaryIndexCombo;
@@ -279,7 +281,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         // These helpers are only constructed and never kept, so the constructors are expected to
         // attach themselves to the form.
         cs_net_lib.UIPosition uIPosition = new cs_net_lib.UIPosition(this, true);
-        cs_net_lib.UIHelp uIHelp = new cs_net_lib.UIHelp(this, helpProvider, saveLoad1, ResourceStrings.aro(16403));
+        cs_net_lib.UIHelp uIHelp = new cs_net_lib.UIHelp(this, helpProvider, saveLoad, ResourceStrings.aro(16403));
 
         if (model.GetConnectionStatus() == true)
         {
@@ -319,6 +321,10 @@ namespace CS_Create_Chamfer_Symbols_DR075
         #region Instance Methods
 
         #region Event Related
+        private void OnExitTS() {
+            closeDialogDelegate();
+        }
+
         public void CloseMyDialog() {
             // The exit event is raised on a thread other than the UI thread, so closing has to be
             // marshalled through Invoke; calling Close directly from that thread would throw a

@@ -1,6 +1,6 @@
 using cs_net_lib;
 using cs_net_lib.Extensions;
-using cs_net_lib.PolygonOperation;
+using static cs_net_lib.PolygonOperation;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -187,7 +187,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_SELECTED && currentChamfering.edgeList.Contains(first)) { }
                 else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ONLY_OUTER && currentChamfering.edgeList.Contains(first)) { }
                 else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_OUTER_NUMBERED && !outerPointsList.Contains(pointList[first])) { }
-                else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL_POINTS) { }
+                else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL) { }
                 else
                 {
                     tempPartsWithHole.Add(pointList[first]);
@@ -207,7 +207,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                     tempPoint = ChamferGeometry.GetLabelPointWithAngle(pointList, first, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
                 }
 
-                if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL_POINTS || currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL_OUTER)
+                if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL || currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL_OUTER)
                 {
                     tempGlobalSymbol = defaultSymbol;
                 }
@@ -529,8 +529,8 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 // After insertion the symbol is tagged with a marker property and the part
                 // identifier so symbols from this tool can be found and removed later. Modify
                 // saves the properties.
-                chamferSymbol.SetUserProperty(AutomationUtility.GetResourceString(Constants.Chamfersymbol.USERPROPERTIES_DR075), Constants.OK);
-                chamferSymbol.SetUserProperty(AutomationUtility.GetResourceString(Constants.Chamfersymbol.USERPROPERTIES_ASSEMBLYID_DR075), itemId);
+                chamferSymbol.SetUserProperty(ResourceStrings.aro(16701), ResourceStrings.aro(16726));
+                chamferSymbol.SetUserProperty(ResourceStrings.aro(16748), itemId);
 
                 chamferSymbol.Modify();
             }
