@@ -579,7 +579,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             dialogSymbol.height = 3.0;
 
             if (ValueDefaultHeight != string.Empty)
-                dialogSymbol.height = double.Parse(ValueDefaultHeight.Replace('.', ','));
+                dialogSymbol.height = double.Parse(ValueDefaultHeight.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
 
             // Angle index 0 stores -1.0. Index n reads entry n-1 of symbolAngleRotationValues, so
             // the combo must not hold more entries than that table plus one.
@@ -643,7 +643,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                     break;
                 case 3:
                 case 4:
-                    applyOn = Constants.ChamferApplyOptions.APPLY_ON_OUTER_NUMBERED;
+                    applyOn = Constants.ChamferApplyOptions.APPLY_ON_SELECTED;
 
                     if (textBoxValue == 4)
                         applyOn = Constants.ChamferApplyOptions.APPLY_ON_ONLY_OUTER;

@@ -58,16 +58,16 @@ namespace CS_Create_Chamfer_Symbols_DR075
             string tempDouble = GetAttributeValue<string>(firstDistanceTextBox);
             if (tempDouble != string.Empty)
             {
-                // Dots are turned into commas before parsing, so "2.5" and "2,5" give the same
-                // number only under a culture whose decimal separator is a comma.
-                double.TryParse(tempDouble.Replace('.', ','), out maxChamferForCutParts);
+                // Commas are turned into dots and the text is read in the invariant culture, so
+                // "2.5" and "2,5" give the same number in any culture.
+                double.TryParse(tempDouble.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out maxChamferForCutParts);
             }
 
             double maxChamferForMergedParts = -1;
             tempDouble = GetAttributeValue<string>(extrasTextBox5);
             if (tempDouble != string.Empty)
             {
-                double.TryParse(tempDouble.Replace('.', ','), out maxChamferForMergedParts);
+                double.TryParse(tempDouble.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out maxChamferForMergedParts);
             }
 
             // A negative stored index is reset to 0 here, so the flag passed below as

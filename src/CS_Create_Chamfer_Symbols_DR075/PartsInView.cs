@@ -541,9 +541,9 @@ namespace CS_Create_Chamfer_Symbols_DR075
             DrawingColors tempColor = DrawingColors.Black;
             Array colorArray = Enum.GetValues(typeof(DrawingColors));
             // The color index chooses a name from the combo box list, and that name is looked up
-            // among the enum names. Black is the default.
+            // among the enum names. Black is the default, also for a name the enum does not hold.
             int valueIndices = Array.FindIndex(Enum.GetNames(typeof(DrawingColors)), a => a.Equals(Constants.SymbolColorComboboxColorNames[color]));
-            if (Enum.IsDefined(typeof(DrawingColors), colorArray.GetValue(valueIndices)))
+            if (valueIndices >= 0 && Enum.IsDefined(typeof(DrawingColors), colorArray.GetValue(valueIndices)))
             {
                 tempColor = (DrawingColors)colorArray.GetValue(valueIndices);
             }
