@@ -148,11 +148,6 @@ namespace Tekla.Structures
             return host;
         }
 
-        internal static Matrix ToGlobal
-        {
-            get { return Require().WorkPlane.TransformationMatrixToGlobal; }
-        }
-
         internal static Matrix ToCurrent
         {
             get { return Require().WorkPlane.TransformationMatrixToLocal; }
