@@ -383,14 +383,39 @@ namespace Tekla.Structures.Drawing
         }
     }
 
-    public class DrawingObjectEnumerator
+    /// <summary>
+    /// Steps forward through a list read when the enumerator was made.
+    /// </summary>
+    public abstract class ListEnumerator<T>
     {
-        private readonly List<DrawingObject> objects;
+        private protected readonly List<T> items;
         private int index = -1;
 
-        internal DrawingObjectEnumerator(IEnumerable<DrawingObject> objects)
+        internal ListEnumerator(IEnumerable<T> items)
         {
-            this.objects = objects.ToList();
+            this.items = items.ToList();
+        }
+
+        public T Current
+        {
+            get { return items[index]; }
+        }
+
+        public bool MoveNext()
+        {
+            if (index < items.Count)
+            {
+                index++;
+            }
+            return index < items.Count;
+        }
+    }
+
+    public class DrawingObjectEnumerator : ListEnumerator<DrawingObject>
+    {
+        internal DrawingObjectEnumerator(IEnumerable<DrawingObject> objects)
+            : base(objects)
+        {
         }
 
         /// <summary>
@@ -398,48 +423,17 @@ namespace Tekla.Structures.Drawing
         /// </summary>
         public bool SelectInstances { get; set; }
 
-        public DrawingObject Current
-        {
-            get { return objects[index]; }
-        }
-
-        public bool MoveNext()
-        {
-            if (index < objects.Count)
-            {
-                index++;
-            }
-            return index < objects.Count;
-        }
-
         public int GetSize()
         {
-            return objects.Count;
+            return items.Count;
         }
     }
 
-    public class DrawingEnumerator
+    public class DrawingEnumerator : ListEnumerator<Drawing>
     {
-        private readonly List<Drawing> drawings;
-        private int index = -1;
-
         internal DrawingEnumerator(IEnumerable<Drawing> drawings)
+            : base(drawings)
         {
-            this.drawings = drawings.ToList();
-        }
-
-        public Drawing Current
-        {
-            get { return drawings[index]; }
-        }
-
-        public bool MoveNext()
-        {
-            if (index < drawings.Count)
-            {
-                index++;
-            }
-            return index < drawings.Count;
         }
     }
 
