@@ -174,48 +174,26 @@ namespace Tekla.Structures.Dialog
         private static int ReadInt(Control control)
         {
             ComboBox combo = control as ComboBox;
-            ImageListComboBox imageCombo = control as ImageListComboBox;
-            CheckBox checkBox = control as CheckBox;
-
             if (combo != null)
             {
                 return combo.SelectedIndex;
             }
-            if (imageCombo != null)
-            {
-                return imageCombo.SelectedIndex;
-            }
-            if (checkBox != null)
-            {
-                return checkBox.Checked ? 1 : 0;
-            }
-            double number = ParseNumber(control.Text);
+            double number = ReadDouble(control);
             return number > int.MaxValue || number < int.MinValue ? 0 : (int)Math.Round(number);
         }
 
         private static string ReadString(Control control)
         {
-            if (control is ComboBox || control is TextBox)
-            {
-                return control.Text ?? string.Empty;
-            }
             return Convert.ToString(ReadRaw(control), CultureInfo.InvariantCulture) ?? string.Empty;
         }
 
+        /// <summary>
+        /// An image list's index, a CheckBox's 1 or 0, or the number a text holds.
+        /// </summary>
         private static double ReadDouble(Control control)
         {
-            ImageListComboBox imageCombo = control as ImageListComboBox;
-            CheckBox checkBox = control as CheckBox;
-
-            if (imageCombo != null)
-            {
-                return imageCombo.SelectedIndex;
-            }
-            if (checkBox != null)
-            {
-                return checkBox.Checked ? 1.0 : 0.0;
-            }
-            return ParseNumber(control.Text);
+            object raw = ReadRaw(control);
+            return raw is string ? ParseNumber((string)raw) : Convert.ToDouble(raw, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
