@@ -61,12 +61,17 @@ namespace cs_net_lib
 
         internal static PathsD Run(ClipType type, FillRule fillRule, PathsD subject, PathsD clip)
         {
+            PathsD solution = new PathsD();
+            NewClipper(subject, clip).Execute(type, fillRule, solution);
+            return solution;
+        }
+
+        private static ClipperD NewClipper(PathsD subject, PathsD clip)
+        {
             ClipperD clipper = new ClipperD(Precision);
             clipper.AddSubject(subject);
             clipper.AddClip(clip);
-            PathsD solution = new PathsD();
-            clipper.Execute(type, fillRule, solution);
-            return solution;
+            return clipper;
         }
 
         internal static double Area(PathsD paths)
@@ -80,11 +85,8 @@ namespace cs_net_lib
         /// </summary>
         internal List<List<List<Point>>> Regions(ClipType type, FillRule fillRule, PathsD subject, PathsD clip, Func<PointD, Point> makePoint)
         {
-            ClipperD clipper = new ClipperD(Precision);
-            clipper.AddSubject(subject);
-            clipper.AddClip(clip);
             PolyTreeD tree = new PolyTreeD();
-            clipper.Execute(type, fillRule, tree);
+            NewClipper(subject, clip).Execute(type, fillRule, tree);
             List<List<List<Point>>> regions = new List<List<List<Point>>>();
             foreach (PolyPathD outline in tree)
             {
