@@ -313,7 +313,7 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
             {
                 List<Point> opening = new List<Point> { new Point(400, 100), new Point(600, 100), new Point(600, 300), new Point(400, 300) };
                 Assert.True(new ContourPlate(new List<Point> { new Point(0, 0), new Point(1000, 0), new Point(1000, 500), new Point(0, 500) }, 20, opening).Insert());
-                Scene.Plate(1000, 0, 1500, 0, 1500, 500, 1000, 500);
+                ContourPlate right = Scene.Plate(1000, 0, 1500, 0, 1500, 500, 1000, 500);
                 GADrawing drawing = scene.Drawing(out View view);
                 ContourPlate tilted = new ContourPlate(new List<Point> { new Point(0, 3000, 0), new Point(1000, 3000, 0), new Point(1000, 3500, 100), new Point(0, 3500, 100) }, 200);
                 Assert.True(tilted.Insert());
@@ -334,6 +334,13 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 scene.Control<ImageListComboBox>("angleImageCombo").SelectedIndex = 3;
                 scene.Click("partsButton");
                 Assert.Equal(8, Scene.Symbols(view).Count(symbol => Scene.PartId(symbol) == tilted.Identifier.ID && symbol.SymbolInfo.SymbolIndex == 2));
+
+                // Selected parts on either side of the first plate each find it as their neighbour.
+                ContourPlate left = Scene.Plate(-500, 0, 0, 0, 0, 500, -500, 500);
+                scene.Open(drawing, Scene.DrawnPart(view, right), Scene.DrawnPart(view, left));
+                scene.Control<ImageListComboBox>("angleImageCombo").SelectedIndex = 4;
+                scene.Click("generateButton");
+                Assert.Equal(2, Scene.Symbols(view).Count(symbol => Scene.PartId(symbol) == left.Identifier.ID));
             }
         }
 

@@ -822,11 +822,12 @@ namespace CS_Create_Chamfer_Symbols_DR075
         }
 
         /// <summary>
-        /// Advances the enumerator it is given and does not reset it.
+        /// Resets the enumerator it is given, so every lookup reads the view from its start.
         /// </summary>
         private static bool IsPartInDrawing(Tekla.Structures.Drawing.DrawingObjectEnumerator drawingObjects, Part part)
         {
             bool found = false;
+            drawingObjects.Reset();
             while (drawingObjects.MoveNext())
             {
                 Tekla.Structures.Drawing.Part drawingPart = drawingObjects.Current as Tekla.Structures.Drawing.Part;

@@ -409,6 +409,11 @@ namespace Tekla.Structures.Drawing
             }
             return index < items.Count;
         }
+
+        public void Reset()
+        {
+            index = -1;
+        }
     }
 
     public class DrawingObjectEnumerator : ListEnumerator<DrawingObject>
