@@ -255,9 +255,10 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 View view = scene.PlateInSelectedView();
                 Assert.True(new Symbol(view, new Point(50, 50), new SymbolInfo("marks", 1), new Symbol.SymbolAttributes()).Insert());
                 scene.Click("partsButton");
+                Assert.True(new Symbol(view, new Point(60, 60), new SymbolInfo("marks", 1), new Symbol.SymbolAttributes()).Insert());
                 scene.Click("partsButton");
                 Assert.Equal(4, Scene.Symbols(view).Count);
-                Assert.Equal(5, Scene.Objects<Symbol>(view).Count);
+                Assert.Equal(6, Scene.Objects<Symbol>(view).Count);
 
                 scene.Pick("modeComboBox", 1);
                 scene.Click("partsButton");

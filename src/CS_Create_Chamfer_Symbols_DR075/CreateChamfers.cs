@@ -486,6 +486,8 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 				if( pnPart == null) continue;
 
 				pnPart.Select();
+				// A symbol without the property leaves the value alone, so it is cleared first.
+				modelObjeType = "";
 				pnPart.GetUserProperty( ResourceStrings.aro( 16701), ref modelObjeType);
 				// Only symbols tagged by this tool are considered. Other symbols are never
 				// deleted.
