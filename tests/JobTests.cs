@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Tekla.Structures;
 using Tekla.Structures.Dialog.UIControls;
@@ -361,6 +362,14 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 Assert.Equal("the model's own", File.ReadAllText(symbolFile));
                 Assert.False(File.Exists(backup));
                 Assert.Equal(4, Scene.Symbols(view).Count);
+
+                // A selected part that was deleted from the model since the drawing was made.
+                Tekla.Structures.Drawing.Part drawn = Scene.Objects<Tekla.Structures.Drawing.Part>(view).Single();
+                scene.Drawings.GetDrawingObjectSelector().SelectObject(drawn);
+                object host = typeof(TeklaStructures).Assembly.GetType("Tekla.Structures.Host").GetProperty("Current", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                ((System.Collections.IDictionary)Scene.Field(host, "Objects")).Remove(drawn.ModelIdentifier.ID);
+                scene.Click("generateButton");
+                Assert.Equal("the model's own", File.ReadAllText(symbolFile));
             }
         }
 

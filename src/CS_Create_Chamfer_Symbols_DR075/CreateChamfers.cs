@@ -301,7 +301,7 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 						if( pidentifier.ID == 0 || mpTreatedList.Contains( pidentifier.ID)) continue;		// Already found this part
 
 						ptinv.modelPart = model.SelectModelObject( pidentifier) as Tekla.Structures.Model.Part;
-						bool bval1 = ptinv.modelPart.Select();
+						bool bval1 = ptinv.modelPart?.Select() ?? false;
 						if( !Constants.IsPartValidToUse( ptinv.modelPart)) {
 						continue;
 						}
@@ -338,7 +338,7 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 
 			// Get model part and if its not valid, then skip this part
 			tempPartInView.modelPart = model.SelectModelObject( modelPartIdentifier) as Tekla.Structures.Model.Part;
-			tempPartInView.modelPart.Select();
+			tempPartInView.modelPart?.Select();
 			if( !Constants.IsPartValidToUse( tempPartInView.modelPart)) {
 				return;
 			}
