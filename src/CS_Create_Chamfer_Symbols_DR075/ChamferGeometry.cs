@@ -454,7 +454,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                         polygon.Points.RemoveAt(next);
                         if (current >= polygon.Points.Count - 1)
                         {
-                            polygon.Points.Remove(0);
+                            polygon.Points.RemoveAt(next == 0 ? current : 0);
                         }
                         else
                         {
