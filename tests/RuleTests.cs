@@ -65,7 +65,7 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
             Constants.Chamfering selected = create(3, "1 x 0  -2 3", "S4 12 x 0 11 7");
             Assert.Equal(Constants.ChamferApplyOptions.APPLY_ON_SELECTED, selected.chamferApplyOn);
             Assert.Equal(new[] { 0, 2 }, selected.edgeList);
-            Assert.Equal(new[] { 3, 1, -1, -1, 0, 6 }, selected.symbolList);
+            Assert.Equal(new[] { 3, -1, -1, -1, -1, 6 }, selected.symbolList);
             Assert.Equal(Constants.ChamferApplyOptions.APPLY_ON_ONLY_OUTER, create(4, "2", "").chamferApplyOn);
         }
 

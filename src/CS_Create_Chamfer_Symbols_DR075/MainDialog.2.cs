@@ -664,10 +664,9 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
                     for (int i = 0; i < str.Length; i++)
                     {
-                        // Any token longer than one character has its first character skipped
-                        // before parsing, so "S4" gives 3. "12" is also read this way, as 2,
-                        // giving 1.
-                        if (str[i].Length > 1 && int.TryParse(str[i].Substring(1), out result))
+                        // A token longer than one character that starts with a non-digit has that
+                        // character skipped before parsing, so "S4" gives 3 and "10" gives 9.
+                        if (str[i].Length > 1 && !char.IsDigit(str[i][0]) && int.TryParse(str[i].Substring(1), out result))
                         {
                             // Only symbol numbers 1 to 10 are kept, stored 0-based to index the
                             // list built by CollectSymbols. Anything else becomes -1.
