@@ -577,15 +577,15 @@ namespace CS_Create_Chamfer_Symbols_DR075
             bool isEditArea = (e.State & DrawItemState.Disabled) == DrawItemState.Disabled
                 || (e.State & DrawItemState.ComboBoxEdit) == DrawItemState.ComboBoxEdit;
 
-            // The brush and the pens made here are never disposed, so each repaint creates new GDI
-            // objects.
-            e.Graphics.FillRectangle(new System.Drawing.SolidBrush(Constants.SymbolColorComboboxColors[e.Index]), colorRectangle);
+            using (System.Drawing.SolidBrush colorBrush = new System.Drawing.SolidBrush(Constants.SymbolColorComboboxColors[e.Index]))
+                e.Graphics.FillRectangle(colorBrush, colorRectangle);
 
             if (!isEditArea)
             {
                 // Width and Height are reduced by 1 because DrawRectangle includes the right and
                 // bottom edges; without this the frame would fall outside the item.
-                e.Graphics.DrawRectangle(new System.Drawing.Pen(e.BackColor), e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 1);
+                using (System.Drawing.Pen framePen = new System.Drawing.Pen(e.BackColor))
+                    e.Graphics.DrawRectangle(framePen, e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 1);
             }
 
             // the first color gets a dotted frame
@@ -606,6 +606,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 e.Graphics.DrawLine(dottedPen, corners[1], corners[2]);
                 e.Graphics.DrawLine(dottedPen, corners[2], corners[3]);
                 e.Graphics.DrawLine(dottedPen, corners[3], corners[0]);
+                dottedPen.Dispose();
             }
 
             if (isEditArea && (e.State & DrawItemState.Focus) == DrawItemState.Focus)
