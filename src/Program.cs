@@ -32,9 +32,8 @@ internal static class Program
             }
             catch (Exception e)
             {
-                // Exceptions from showing or running the dialog are swallowed, so the program just
-                // ends.
-                e.ToString();
+                // Exceptions from showing or running the dialog are shown before the program ends.
+                System.Windows.Forms.MessageBox.Show(e.ToString());
             }
 
             #endregion

@@ -252,8 +252,8 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 			try {
 				// When createMain is set and createSecondary is not, only main parts are treated.
 				pinv.CreateSymbols( dialogSymbols, this.defaultPartSymbol, this.defaultOpeningSymbol, model, this.chamferItems, ref progressValue, bgWorker, eachPartProgress, distance, this.openDistance, createMain && !createSecondary, customViewTypeItem, customViewOpenTypeItem);
-			} catch {
-				
+			} catch( Exception ex) {
+				warningMessages.Add( ex.Message);
 			} finally{
 				copl.End();
 			}
@@ -558,7 +558,7 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 			String modelFolder = GetModelFolder();
 			try {
 				// A file that this tool created is deleted. Otherwise the backup is copied back
-				// and removed. Errors are ignored, so a failed restore is not reported.
+				// and removed. A failure is reported with the warnings.
 				if( symbolFileCreated) {
 					File.Delete( modelFolder + ResourceStrings.aro( 16762));
 				} else {
@@ -569,7 +569,8 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 						fInfoa.Delete();
 					}
 				}
-			} catch( System.Exception) {
+			} catch( System.Exception ex) {
+				warningMessages.Add( ex.Message);
 			}
 		}
 

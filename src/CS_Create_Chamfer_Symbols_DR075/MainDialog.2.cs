@@ -765,7 +765,9 @@ namespace CS_Create_Chamfer_Symbols_DR075
             }
             finally
             {
-                SetButtonsEnabled(true);
+                // A started job turns the buttons back on when it completes.
+                if (!backgroundWorker.IsBusy)
+                    SetButtonsEnabled(true);
             }
         }
 
@@ -788,7 +790,9 @@ namespace CS_Create_Chamfer_Symbols_DR075
             }
             finally
             {
-                SetButtonsEnabled(true);
+                // A started job turns the buttons back on when it completes.
+                if (!backgroundWorker.IsBusy)
+                    SetButtonsEnabled(true);
             }
         }
 
@@ -811,7 +815,9 @@ namespace CS_Create_Chamfer_Symbols_DR075
             }
             finally
             {
-                SetButtonsEnabled(true);
+                // A started job turns the buttons back on when it completes.
+                if (!backgroundWorker.IsBusy)
+                    SetButtonsEnabled(true);
             }
         }
 

@@ -154,6 +154,11 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
         private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            SetButtonsEnabled(true);
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.ToString());
+            }
             //if cancelled
             if (e.Cancelled)
             {
