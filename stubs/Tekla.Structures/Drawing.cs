@@ -188,31 +188,27 @@ namespace Tekla.Structures.Drawing
             return true;
         }
 
-        /// <summary>
-        /// Leaves value unchanged when the object has no such string property.
-        /// </summary>
         public bool GetUserProperty(string name, ref string value)
         {
-            object stored;
-            if (!userProperties.TryGetValue(name, out stored) || !(stored is string))
-            {
-                return false;
-            }
-            value = (string)stored;
-            return true;
+            return ReadUserProperty(name, ref value);
+        }
+
+        public bool GetUserProperty(string name, ref int value)
+        {
+            return ReadUserProperty(name, ref value);
         }
 
         /// <summary>
-        /// Leaves value unchanged when the object has no such int property.
+        /// Leaves value unchanged when the object has no such property of type T.
         /// </summary>
-        public bool GetUserProperty(string name, ref int value)
+        private bool ReadUserProperty<T>(string name, ref T value)
         {
             object stored;
-            if (!userProperties.TryGetValue(name, out stored) || !(stored is int))
+            if (!userProperties.TryGetValue(name, out stored) || !(stored is T))
             {
                 return false;
             }
-            value = (int)stored;
+            value = (T)stored;
             return true;
         }
 
