@@ -50,27 +50,27 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
             {
                 scene.OpenDialog();
                 Assert.Equal("1.0.0.0", scene.Control<Label>("versionLabel").Text);
-                foreach (string name in new[] { "primaryAngleCombo", "fourthCombo", "fourthIndexCombo", "secondaryIndexCombo", "circleCombo", "gridCombo", "colorNameCombo", "repeatCombo", "cornerHatchCombo", "cornerStyleCombo", "extraSymbolComboBox", "extrasCombo1" })
+                foreach (string name in new[] { "primaryAngleCombo", "fourthCombo", "fourthIndexCombo", "secondaryIndexCombo", "circleCombo", "gridCombo", "colorNameCombo", "repeatCombo", "cornerHatchCombo", "cornerStyleCombo", "extraSymbolComboBox", "openingSymbolFile" })
                 {
                     Assert.Equal(new object[] { "arrows", "marks" }, scene.Control<ComboBox>(name).Items.Cast<object>());
                 }
-                foreach (string name in new[] { "firstColorCombo", "fourthColorCombo", "symbol3Color", "secondColorCombo", "crossCombo", "snapCombo", "colorCombo", "patternCombo", "cornerFillColorCombo", "cornerWeightCombo", "extraAngleComboBox", "endSymbolCombo" })
+                foreach (string name in new[] { "firstColorCombo", "fourthColorCombo", "symbol3Color", "secondColorCombo", "crossCombo", "snapCombo", "colorCombo", "patternCombo", "cornerFillColorCombo", "cornerWeightCombo", "extraColorComboBox", "openingSymbolColor" })
                 {
                     Assert.Equal(14, scene.Control<ComboBox>(name).Items.Count);
                     Assert.Equal(4, scene.Control<ComboBox>(name).SelectedIndex);
                 }
-                foreach (string name in new[] { "primaryIndexCombo", "fifthIndexCombo", "fourthRotationCombo", "symbol4Number", "plusCombo", "offsetCombo", "fillCombo", "styleCombo", "cornerSnapCombo", "cornerScaleCombo", "extraNumberComboBox", "extrasCombo3" })
+                foreach (string name in new[] { "primaryIndexCombo", "fifthIndexCombo", "fourthRotationCombo", "symbol4Number", "plusCombo", "offsetCombo", "fillCombo", "styleCombo", "cornerSnapCombo", "cornerScaleCombo", "extraNumberComboBox", "openingSymbolNumber" })
                 {
                     Assert.Equal(Enumerable.Range(0, 256).Cast<object>(), scene.Control<ComboBox>(name).Items.Cast<object>());
                     Assert.Equal(2, scene.Control<ComboBox>(name).SelectedIndex);
                 }
-                foreach (string name in new[] { "angleValueCombo", "fourthAngleCombo", "symbol3Angle", "secondaryAngleCombo", "lineCombo", "hatchCombo", "symbol7Angle", "scaleCombo", "cornerRepeatCombo", "cornerCombo", "extraColorComboBox", "cornerSymbolCombo" })
+                foreach (string name in new[] { "angleValueCombo", "fourthAngleCombo", "symbol3Angle", "secondaryAngleCombo", "lineCombo", "hatchCombo", "symbol7Angle", "scaleCombo", "cornerRepeatCombo", "cornerCombo", "extraAngleComboBox", "openingSymbolAngle" })
                 {
                     Assert.Equal(9, scene.Control<ComboBox>(name).Items.Count);
                     Assert.Equal(0, scene.Control<ComboBox>(name).SelectedIndex);
                 }
-                Assert.Equal(9, scene.Control<ComboBox>("chamferModeComboBox").Items.Count);
-                Assert.Equal(Constants.drawingTypes.Select(type => type.Item2).Cast<object>(), scene.Control<ComboBox>("drawingTypeCombo2").Items.Cast<ComboboxItem>().Select(item => item.Value));
+                Assert.Equal(9, scene.Control<ComboBox>("customViewTypeComboBox").Items.Count);
+                Assert.Equal(Constants.drawingTypes.Select(type => type.Item2).Cast<object>(), scene.Control<ComboBox>("customViewOpenTypeComboBox").Items.Cast<ComboboxItem>().Select(item => item.Value));
             }
             using (Process dialog = Start("CS_Create_Chamfer_Symbols_DR075.Tests.exe", ""))
             {
@@ -92,14 +92,14 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 modes.SelectedIndex = 3;
                 Assert.True(scene.Control<TextBox>("chamfer1Edges").Enabled);
                 Assert.False(scene.Control<TextBox>("chamfer4Edges").Enabled);
-                scene.Pick("chamferModeComboBox", 2);
+                scene.Pick("customViewTypeComboBox", 2);
                 Assert.True(scene.Control<TextBox>("chamfer4Symbols").Enabled);
                 modes.SelectedIndex = 2;
                 Assert.False(scene.Control<TextBox>("chamfer1Symbols").Enabled);
                 extras.SelectedIndex = 4;
                 Assert.True(scene.Control<TextBox>("chamfer3Edges").Enabled);
                 Assert.False(scene.Control<TextBox>("chamfer5Edges").Enabled);
-                scene.Pick("drawingTypeCombo2", 1);
+                scene.Pick("customViewOpenTypeComboBox", 1);
                 Assert.True(scene.Control<TextBox>("chamfer5Edges").Enabled);
 
                 modes.SelectedIndex = 3;
@@ -110,10 +110,10 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 scene.Pick("firstColorCombo", 2);
                 scene.Type("spacingTextBox", "2,5");
                 scene.Pick("angleValueCombo", 3);
-                scene.Pick("modeComboBox", 1);
-                scene.Pick("extrasCombo4", 1);
-                scene.Type("firstDistanceTextBox", "1.5");
-                scene.Type("extrasTextBox5", "0,5");
+                scene.Pick("deleteOldComboBox", 1);
+                scene.Pick("secondaryPartsComboBox", 1);
+                scene.Type("partDistanceTextBox", "1.5");
+                scene.Type("openingDistanceTextBox", "0,5");
                 Constants.DialogSymbol first = ((List<Constants.DialogSymbol>)Scene.Call(scene.Dialog, "CollectSymbols"))[0];
                 Assert.Equal(new object[] { "marks", 7, 2, 2.5, 90.0 }, new object[] { first.file, first.number, first.color, first.height, first.angle });
                 List<Constants.Chamfering> chamfers = (List<Constants.Chamfering>)Scene.Call(scene.Dialog, "CollectChamfers");
@@ -122,7 +122,7 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 Assert.Equal(new[] { 2 }, chamfers[0].symbolList);
                 Assert.Equal(Constants.ChamferApplyOptions.APPLY_ON_SELECTED, chamfers[2].chamferApplyOn);
 
-                scene.Click("generateButton");
+                scene.Click("partsButton");
                 object creator = Scene.Field(scene.Dialog, "chamferCreator");
                 Assert.Equal(new object[] { false, true, false, true, 1.5, 0.5 }, new[] { "deleteOld", "createMain", "createSecondary", "createFrontView", "distance", "openDistance" }.Select(name => Scene.Field(creator, name)));
             }
@@ -140,7 +140,7 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 scene.Type("chamfer1Edges", "1" + Delimiter + "3");
                 scene.Pick("colorNameCombo", 1);
                 scene.Pick("fillCombo", 9);
-                scene.Pick("extrasCombo5", 1);
+                scene.Pick("mainPartsComboBox", 1);
                 name.Text = "mine";
                 strip.Controls.OfType<Button>().Single(button => button.Text == "Save").PerformClick();
 
@@ -148,7 +148,7 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 scene.Type("chamfer1Edges", "");
                 scene.Pick("colorNameCombo", 0);
                 scene.Pick("fillCombo", 2);
-                scene.Pick("extrasCombo5", 0);
+                scene.Pick("mainPartsComboBox", 0);
                 name.Text = "mine";
                 strip.Controls.OfType<Button>().Single(button => button.Text == "Load").PerformClick();
 
@@ -156,7 +156,7 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 Assert.Equal("1" + Delimiter + "3", scene.Control<TextBox>("chamfer1Edges").Text);
                 Assert.Equal("marks", scene.Control<ComboBox>("colorNameCombo").Text);
                 Assert.Equal(9, scene.Control<ComboBox>("fillCombo").SelectedIndex);
-                Assert.Equal(1, scene.Control<ComboBox>("extrasCombo5").SelectedIndex);
+                Assert.Equal(1, scene.Control<ComboBox>("mainPartsComboBox").SelectedIndex);
             }
         }
 
@@ -175,12 +175,12 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 scene.OpenDialog();
                 scene.Pick("extraSymbolComboBox", 1);
                 scene.Pick("extraNumberComboBox", 7);
-                scene.Pick("extraAngleComboBox", 2);
+                scene.Pick("extraColorComboBox", 2);
                 scene.Type("extraHeightTextBox", "2.5");
-                scene.Pick("extraColorComboBox", 3);
-                scene.Type("firstDistanceTextBox", "2.5");
-                scene.Pick("extrasCombo4", 1);
-                scene.Click("generateButton");
+                scene.Pick("extraAngleComboBox", 3);
+                scene.Type("partDistanceTextBox", "2.5");
+                scene.Pick("secondaryPartsComboBox", 1);
+                scene.Click("partsButton");
 
                 Assert.Equal(new[] { "0,0#7", "1000,0#7", "1000,400#7", "900,500#7", "0,500#7" }, Scene.Marks(view, 25, 0, 0, 1000, 0, 1000, 400, 900, 500, 0, 500));
                 Assert.All(Scene.Symbols(view), symbol =>
@@ -190,9 +190,9 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 });
                 Assert.Equal(5, Scene.Symbols(view).Count);
 
-                scene.Pick("extrasCombo4", 0);
-                scene.Pick("extrasCombo5", 1);
-                scene.Click("generateButton");
+                scene.Pick("secondaryPartsComboBox", 0);
+                scene.Pick("mainPartsComboBox", 1);
+                scene.Click("partsButton");
                 Assert.Equal(4, Scene.Symbols(view).Count(symbol => Scene.PartId(symbol) == secondary.Identifier.ID));
                 Assert.Equal(9, Scene.Symbols(view).Count);
             }
@@ -209,13 +209,13 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 scene.Open(drawing, top, side);
                 scene.OpenDialog();
                 scene.Pick("extraSymbolComboBox", 0);
-                scene.Type("angleTextBox", "Side");
-                scene.Click("partsButton");
+                scene.Type("viewNamesTextBox", "Side");
+                scene.Click("viewsButton");
                 Assert.Empty(Scene.Symbols(top));
                 Assert.Equal(4, Scene.Symbols(side).Count);
 
-                scene.Type("angleTextBox", "");
-                scene.Click("partsButton");
+                scene.Type("viewNamesTextBox", "");
+                scene.Click("viewsButton");
                 Assert.Equal(4, Scene.Symbols(top).Count);
             }
         }
@@ -237,12 +237,12 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
 
                 scene.Drawings.GetDrawingSelector().SelectDrawing(first);
                 scene.Drawings.GetDrawingSelector().SelectDrawing(second);
-                scene.Pick("extrasCombo10", 1);
+                scene.Pick("frontViewsComboBox", 1);
                 Assert.Empty(scene.Click("drawingsButton"));
                 Assert.Equal(new[] { 4, 0, 4, 0 }, new[] { firstTop, front, secondTop, openTop }.Select(view => Scene.Symbols(view).Count));
                 Assert.Same(open, scene.Drawings.GetActiveDrawing());
 
-                scene.Pick("extrasCombo10", 0);
+                scene.Pick("frontViewsComboBox", 0);
                 scene.Click("drawingsButton");
                 Assert.Equal(4, Scene.Symbols(front).Count);
             }
@@ -255,14 +255,14 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
             {
                 View view = scene.PlateInSelectedView();
                 Assert.True(new Symbol(view, new Point(50, 50), new SymbolInfo("marks", 1), new Symbol.SymbolAttributes()).Insert());
-                scene.Click("partsButton");
+                scene.Click("viewsButton");
                 Assert.True(new Symbol(view, new Point(60, 60), new SymbolInfo("marks", 1), new Symbol.SymbolAttributes()).Insert());
-                scene.Click("partsButton");
+                scene.Click("viewsButton");
                 Assert.Equal(4, Scene.Symbols(view).Count);
                 Assert.Equal(6, Scene.Objects<Symbol>(view).Count);
 
-                scene.Pick("modeComboBox", 1);
-                scene.Click("partsButton");
+                scene.Pick("deleteOldComboBox", 1);
+                scene.Click("viewsButton");
                 Assert.Equal(8, Scene.Symbols(view).Count);
             }
         }
@@ -297,7 +297,7 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 scene.Control<ImageListComboBox>("angleImageCombo").SelectedIndex = mode;
                 scene.Type("chamfer1Edges", edges.Replace(" ", Delimiter));
                 scene.Type("chamfer1Symbols", symbols.Replace(" ", Delimiter));
-                scene.Click("partsButton");
+                scene.Click("viewsButton");
                 Assert.Equal(marked, Scene.Marks(view, 10, 0, 0, 1000, 0, 1000, 300, 400, 300, 400, 600, 0, 600));
                 Assert.Equal(marked.Length, Scene.Symbols(view).Count);
             }
@@ -322,26 +322,26 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 scene.Open(drawing, view);
                 scene.OpenDialog();
                 scene.Pick("extraSymbolComboBox", 0);
-                scene.Pick("extrasCombo1", 1);
-                scene.Pick("extrasCombo3", 5);
+                scene.Pick("openingSymbolFile", 1);
+                scene.Pick("openingSymbolNumber", 5);
                 scene.Control<ImageListComboBox>("extrasImageCombo").SelectedIndex = 1;
                 scene.Control<ImageListComboBox>("angleImageCombo").SelectedIndex = 4;
                 scene.Type("chamfer1Edges", string.Join(Delimiter, Enumerable.Range(1, 12)));
-                scene.Click("partsButton");
+                scene.Click("viewsButton");
                 Assert.Equal(new[] { "0,0#2", "0,500#2", "1500,0#2", "1500,500#2", "400,100#5", "600,100#5", "600,300#5", "400,300#5" }, Scene.Marks(view, 10, 0, 0, 0, 500, 1000, 0, 1000, 500, 1500, 0, 1500, 500, 400, 100, 600, 100, 600, 300, 400, 300));
                 List<Symbol> merged = Scene.Symbols(view).Where(symbol => Scene.PartId(symbol) == tilted.Identifier.ID && symbol.SymbolInfo.SymbolIndex == 2).ToList();
                 Assert.Equal(4, merged.Count);
                 Assert.Equal(3500 + 10 / System.Math.Sqrt(2), merged.Max(symbol => symbol.InsertionPoint.Y), 6);
 
                 scene.Control<ImageListComboBox>("angleImageCombo").SelectedIndex = 3;
-                scene.Click("partsButton");
+                scene.Click("viewsButton");
                 Assert.Equal(8, Scene.Symbols(view).Count(symbol => Scene.PartId(symbol) == tilted.Identifier.ID && symbol.SymbolInfo.SymbolIndex == 2));
 
                 // Selected parts on either side of the first plate each find it as their neighbour.
                 ContourPlate left = Scene.Plate(-500, 0, 0, 0, 0, 500, -500, 500);
                 scene.Open(drawing, Scene.DrawnPart(view, right), Scene.DrawnPart(view, left));
                 scene.Control<ImageListComboBox>("angleImageCombo").SelectedIndex = 4;
-                scene.Click("generateButton");
+                scene.Click("partsButton");
                 Assert.Equal(2, Scene.Symbols(view).Count(symbol => Scene.PartId(symbol) == left.Identifier.ID));
             }
         }
@@ -354,11 +354,11 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 string symbolFile = scene.ModelFolder + ResourceStrings.aro(16398) + ResourceStrings.aro(16762);
                 string backup = scene.ModelFolder + ResourceStrings.aro(16398) + ResourceStrings.aro(16527);
                 View view = scene.PlateInSelectedView();
-                scene.Click("partsButton");
+                scene.Click("viewsButton");
                 Assert.False(File.Exists(symbolFile));
 
                 File.WriteAllText(symbolFile, "the model's own");
-                scene.Click("partsButton");
+                scene.Click("viewsButton");
                 Assert.Equal("the model's own", File.ReadAllText(symbolFile));
                 Assert.False(File.Exists(backup));
                 Assert.Equal(4, Scene.Symbols(view).Count);
@@ -368,7 +368,7 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
                 scene.Drawings.GetDrawingObjectSelector().SelectObject(drawn);
                 object host = typeof(TeklaStructures).Assembly.GetType("Tekla.Structures.Host").GetProperty("Current", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
                 ((System.Collections.IDictionary)Scene.Field(host, "Objects")).Remove(drawn.ModelIdentifier.ID);
-                scene.Click("generateButton");
+                scene.Click("partsButton");
                 Assert.Equal("the model's own", File.ReadAllText(symbolFile));
             }
         }
@@ -380,7 +380,7 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
             {
                 scene.PlateInSelectedView();
                 MainDialog dialog = scene.Dialog;
-                scene.Click("partsButton");
+                scene.Click("viewsButton");
                 Assert.Equal(1000, dialog.progressBar1.Value);
                 scene.Control<Button>("closeButton").PerformClick();
                 Assert.False(dialog.Visible);

@@ -22,17 +22,17 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			logoLabel = new Label();
 			logoPictureBox = new PictureBox();
 			symbolTab = new TabPage();
-			firstOptionTextBox = new CheckBox();
+			chamfer4SymbolsCheckBox = new CheckBox();
 			cutCheckBox = new CheckBox();
 			summaryLabel = new Label();
 			summaryLabel1 = new Label();
 			chamfer4Symbols = new TextBox();
-			chamferModeComboBox = new ComboBox();
+			customViewTypeComboBox = new ComboBox();
 			extraEdgeCheckBox = new CheckBox();
 			chamfer4Edges = new TextBox();
-			extrasCombo4 = new ComboBox();
+			secondaryPartsComboBox = new ComboBox();
 			extrasCheckBox8 = new CheckBox();
-			extrasCombo5 = new ComboBox();
+			mainPartsComboBox = new ComboBox();
 			extrasCheckBox9 = new CheckBox();
 			extrasLabel9 = new Label();
 			extrasLabel10 = new Label();
@@ -42,7 +42,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasCheckBox12 = new CheckBox();
 			extrasCheckBox13 = new CheckBox();
 			extrasCheckBox14 = new CheckBox();
-			extraColorComboBox = new ComboBox();
+			extraAngleComboBox = new ComboBox();
 			extrasLabel12 = new Label();
 			extrasLabel13 = new Label();
 			extraHeightTextBox = new TextBox();
@@ -50,7 +50,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasLabel15 = new Label();
 			extraSymbolComboBox = new ComboBox();
 			extrasLabel16 = new Label();
-			extraAngleComboBox = new ComboBox();
+			extraColorComboBox = new ComboBox();
 			extraNumberComboBox = new ComboBox();
 			extrasCheckBox6 = new CheckBox();
 			extrasLabel7 = new Label();
@@ -62,11 +62,11 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			chamferCheckBox = new CheckBox();
 			chamferLabel = new Label();
 			chamfer1Symbols = new TextBox();
-			firstDistanceTextBox = new TextBox();
+			partDistanceTextBox = new TextBox();
 			progressEnableCheckBox = new CheckBox();
 			progressPictureBox = new PictureBox();
 			mirrorCheckBox = new CheckBox();
-			modeComboBox = new ComboBox();
+			deleteOldComboBox = new ComboBox();
 			progressOptionCheckBox = new CheckBox();
 			progressOptionLabel = new Label();
 			progressLabel = new Label();
@@ -77,12 +77,12 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			angleImageList = new ImageList(components);
 			angleLabel = new Label();
 			angleCheckBox = new CheckBox();
-			angleTextBox = new TextBox();
+			viewNamesTextBox = new TextBox();
 			angleValueLabel = new Label();
 			mainTabControl = new TabControl();
 			extrasTab = new TabPage();
 			enableCheckBox2 = new CheckBox();
-			drawingTypeCombo2 = new ComboBox();
+			customViewOpenTypeComboBox = new ComboBox();
 			secondOptionCheckBox = new CheckBox();
 			secondExtraCheckBox = new CheckBox();
 			summaryLabel2 = new Label();
@@ -90,7 +90,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			chamfer5Symbols = new TextBox();
 			chamfer5Edges = new TextBox();
 			extrasLabel17 = new Label();
-			extrasTextBox5 = new TextBox();
+			openingDistanceTextBox = new TextBox();
 			extrasCheckBox15 = new CheckBox();
 			extrasPictureBox = new PictureBox();
 			extrasCheckBox1 = new CheckBox();
@@ -99,16 +99,16 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasCheckBox4 = new CheckBox();
 			extrasCheckBox5 = new CheckBox();
 			extrasLabel1 = new Label();
-			cornerSymbolCombo = new ComboBox();
+			openingSymbolAngle = new ComboBox();
 			extrasLabel2 = new Label();
 			extrasLabel3 = new Label();
-			extrasTextBox1 = new TextBox();
+			openingSymbolHeight = new TextBox();
 			extrasLabel4 = new Label();
 			extrasLabel5 = new Label();
-			extrasCombo1 = new ComboBox();
+			openingSymbolFile = new ComboBox();
 			extrasLabel6 = new Label();
-			endSymbolCombo = new ComboBox();
-			extrasCombo3 = new ComboBox();
+			openingSymbolColor = new ComboBox();
+			openingSymbolNumber = new ComboBox();
 			enableSymbolCheckBox = new CheckBox();
 			extrasLabel = new Label();
 			chamfer3Symbols = new TextBox();
@@ -238,11 +238,11 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			summaryTab = new TabPage();
 			extrasLabel19 = new Label();
 			extrasLabel18 = new Label();
-			extrasCombo10 = new ComboBox();
+			frontViewsComboBox = new ComboBox();
 			extrasCheckBox16 = new CheckBox();
-			generateButton = new Button();
-			drawingsButton = new Button();
 			partsButton = new Button();
+			drawingsButton = new Button();
+			viewsButton = new Button();
 			backgroundWorker = new System.ComponentModel.BackgroundWorker();
 			progressBar1 = new ProgressBar();
 			generalTab.SuspendLayout();
@@ -272,7 +272,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			saveLoad.Size = new Size(627, 47);
 			saveLoad.TabIndex = 21;
 			saveLoad.UserDefinedHelpFilePath = null;
-			saveLoad.AttributesLoaded += new System.EventHandler(OnPlaceholderClick);
+			saveLoad.AttributesLoaded += new System.EventHandler(OnAttributesLoaded);
 			// 
 			// closeButton
 			// 
@@ -356,17 +356,17 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			structuresExtender.SetAttributeName(symbolTab, null);
 			structuresExtender.SetAttributeTypeName(symbolTab, null);
 			structuresExtender.SetBindPropertyName(symbolTab, null);
-			symbolTab.Controls.Add(firstOptionTextBox);
+			symbolTab.Controls.Add(chamfer4SymbolsCheckBox);
 			symbolTab.Controls.Add(cutCheckBox);
 			symbolTab.Controls.Add(summaryLabel);
 			symbolTab.Controls.Add(summaryLabel1);
 			symbolTab.Controls.Add(chamfer4Symbols);
-			symbolTab.Controls.Add(chamferModeComboBox);
+			symbolTab.Controls.Add(customViewTypeComboBox);
 			symbolTab.Controls.Add(extraEdgeCheckBox);
 			symbolTab.Controls.Add(chamfer4Edges);
-			symbolTab.Controls.Add(extrasCombo4);
+			symbolTab.Controls.Add(secondaryPartsComboBox);
 			symbolTab.Controls.Add(extrasCheckBox8);
-			symbolTab.Controls.Add(extrasCombo5);
+			symbolTab.Controls.Add(mainPartsComboBox);
 			symbolTab.Controls.Add(extrasCheckBox9);
 			symbolTab.Controls.Add(extrasLabel9);
 			symbolTab.Controls.Add(extrasLabel10);
@@ -376,7 +376,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			symbolTab.Controls.Add(extrasCheckBox12);
 			symbolTab.Controls.Add(extrasCheckBox13);
 			symbolTab.Controls.Add(extrasCheckBox14);
-			symbolTab.Controls.Add(extraColorComboBox);
+			symbolTab.Controls.Add(extraAngleComboBox);
 			symbolTab.Controls.Add(extrasLabel12);
 			symbolTab.Controls.Add(extrasLabel13);
 			symbolTab.Controls.Add(extraHeightTextBox);
@@ -384,7 +384,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			symbolTab.Controls.Add(extrasLabel15);
 			symbolTab.Controls.Add(extraSymbolComboBox);
 			symbolTab.Controls.Add(extrasLabel16);
-			symbolTab.Controls.Add(extraAngleComboBox);
+			symbolTab.Controls.Add(extraColorComboBox);
 			symbolTab.Controls.Add(extraNumberComboBox);
 			symbolTab.Controls.Add(extrasCheckBox6);
 			symbolTab.Controls.Add(extrasLabel7);
@@ -396,11 +396,11 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			symbolTab.Controls.Add(chamferCheckBox);
 			symbolTab.Controls.Add(chamferLabel);
 			symbolTab.Controls.Add(chamfer1Symbols);
-			symbolTab.Controls.Add(firstDistanceTextBox);
+			symbolTab.Controls.Add(partDistanceTextBox);
 			symbolTab.Controls.Add(progressEnableCheckBox);
 			symbolTab.Controls.Add(progressPictureBox);
 			symbolTab.Controls.Add(mirrorCheckBox);
-			symbolTab.Controls.Add(modeComboBox);
+			symbolTab.Controls.Add(deleteOldComboBox);
 			symbolTab.Controls.Add(progressOptionCheckBox);
 			symbolTab.Controls.Add(progressOptionLabel);
 			symbolTab.Controls.Add(progressLabel);
@@ -410,7 +410,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			symbolTab.Controls.Add(angleImageCombo);
 			symbolTab.Controls.Add(angleLabel);
 			symbolTab.Controls.Add(angleCheckBox);
-			symbolTab.Controls.Add(angleTextBox);
+			symbolTab.Controls.Add(viewNamesTextBox);
 			symbolTab.Controls.Add(angleValueLabel);
 			symbolTab.Location = new System.Drawing.Point(4, 22);
 			symbolTab.Name = ResourceStrings.aro(17221);
@@ -420,20 +420,20 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			symbolTab.Text = ResourceStrings.aro(17239);
 			symbolTab.UseVisualStyleBackColor = true;
 			// 
-			// firstOptionTextBox
+			// chamfer4SymbolsCheckBox
 			// 
-			structuresExtender.SetAttributeName(firstOptionTextBox, ResourceStrings.aro(17242));
-			structuresExtender.SetAttributeTypeName(firstOptionTextBox, null);
-			firstOptionTextBox.AutoSize = true;
-			structuresExtender.SetBindPropertyName(firstOptionTextBox, null);
-			firstOptionTextBox.Checked = true;
-			firstOptionTextBox.CheckState = CheckState.Checked;
-			structuresExtender.SetIsFilter(firstOptionTextBox, true);
-			firstOptionTextBox.Location = new System.Drawing.Point(417, 261);
-			firstOptionTextBox.Name = ResourceStrings.aro(17249);
-			firstOptionTextBox.Size = new Size(15, 14);
-			firstOptionTextBox.TabIndex = 146;
-			firstOptionTextBox.UseVisualStyleBackColor = true;
+			structuresExtender.SetAttributeName(chamfer4SymbolsCheckBox, ResourceStrings.aro(17242));
+			structuresExtender.SetAttributeTypeName(chamfer4SymbolsCheckBox, null);
+			chamfer4SymbolsCheckBox.AutoSize = true;
+			structuresExtender.SetBindPropertyName(chamfer4SymbolsCheckBox, null);
+			chamfer4SymbolsCheckBox.Checked = true;
+			chamfer4SymbolsCheckBox.CheckState = CheckState.Checked;
+			structuresExtender.SetIsFilter(chamfer4SymbolsCheckBox, true);
+			chamfer4SymbolsCheckBox.Location = new System.Drawing.Point(417, 261);
+			chamfer4SymbolsCheckBox.Name = ResourceStrings.aro(17249);
+			chamfer4SymbolsCheckBox.Size = new Size(15, 14);
+			chamfer4SymbolsCheckBox.TabIndex = 146;
+			chamfer4SymbolsCheckBox.UseVisualStyleBackColor = true;
 			// 
 			// cutCheckBox
 			// 
@@ -484,18 +484,18 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			chamfer4Symbols.Size = new Size(165, 20);
 			chamfer4Symbols.TabIndex = 141;
 			// 
-			// chamferModeComboBox
+			// customViewTypeComboBox
 			// 
-			structuresExtender.SetAttributeName(chamferModeComboBox, ResourceStrings.aro(17027));
-			structuresExtender.SetAttributeTypeName(chamferModeComboBox, ResourceStrings.aro(16903));
-			structuresExtender.SetBindPropertyName(chamferModeComboBox, ResourceStrings.aro(16911));
-			chamferModeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			chamferModeComboBox.FormattingEnabled = true;
-			chamferModeComboBox.Location = new System.Drawing.Point(202, 232);
-			chamferModeComboBox.Name = ResourceStrings.aro(16913);
-			chamferModeComboBox.Size = new Size(100, 21);
-			chamferModeComboBox.TabIndex = 140;
-			chamferModeComboBox.SelectedIndexChanged += new System.EventHandler(OnFirstSymbolChanged);
+			structuresExtender.SetAttributeName(customViewTypeComboBox, ResourceStrings.aro(17027));
+			structuresExtender.SetAttributeTypeName(customViewTypeComboBox, ResourceStrings.aro(16903));
+			structuresExtender.SetBindPropertyName(customViewTypeComboBox, ResourceStrings.aro(16911));
+			customViewTypeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			customViewTypeComboBox.FormattingEnabled = true;
+			customViewTypeComboBox.Location = new System.Drawing.Point(202, 232);
+			customViewTypeComboBox.Name = ResourceStrings.aro(16913);
+			customViewTypeComboBox.Size = new Size(100, 21);
+			customViewTypeComboBox.TabIndex = 140;
+			customViewTypeComboBox.SelectedIndexChanged += new System.EventHandler(OnCustomViewTypeChanged);
 			// 
 			// extraEdgeCheckBox
 			// 
@@ -522,20 +522,20 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			chamfer4Edges.Size = new Size(165, 20);
 			chamfer4Edges.TabIndex = 138;
 			// 
-			// extrasCombo4
+			// secondaryPartsComboBox
 			// 
-			structuresExtender.SetAttributeName(extrasCombo4, ResourceStrings.aro(17004));
-			structuresExtender.SetAttributeTypeName(extrasCombo4, ResourceStrings.aro(16903));
-			structuresExtender.SetBindPropertyName(extrasCombo4, ResourceStrings.aro(16911));
-			extrasCombo4.DropDownStyle = ComboBoxStyle.DropDownList;
-			extrasCombo4.FormattingEnabled = true;
-			extrasCombo4.Items.AddRange(new object[] {
+			structuresExtender.SetAttributeName(secondaryPartsComboBox, ResourceStrings.aro(17004));
+			structuresExtender.SetAttributeTypeName(secondaryPartsComboBox, ResourceStrings.aro(16903));
+			structuresExtender.SetBindPropertyName(secondaryPartsComboBox, ResourceStrings.aro(16911));
+			secondaryPartsComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			secondaryPartsComboBox.FormattingEnabled = true;
+			secondaryPartsComboBox.Items.AddRange(new object[] {
             ResourceStrings.aro(17020),
             ResourceStrings.aro(17797)});
-			extrasCombo4.Location = new System.Drawing.Point(541, 145);
-			extrasCombo4.Name = ResourceStrings.aro(17805);
-			extrasCombo4.Size = new Size(60, 21);
-			extrasCombo4.TabIndex = 137;
+			secondaryPartsComboBox.Location = new System.Drawing.Point(541, 145);
+			secondaryPartsComboBox.Name = ResourceStrings.aro(17805);
+			secondaryPartsComboBox.Size = new Size(60, 21);
+			secondaryPartsComboBox.TabIndex = 137;
 			// 
 			// extrasCheckBox8
 			// 
@@ -552,20 +552,20 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasCheckBox8.TabIndex = 136;
 			extrasCheckBox8.UseVisualStyleBackColor = true;
 			// 
-			// extrasCombo5
+			// mainPartsComboBox
 			// 
-			structuresExtender.SetAttributeName(extrasCombo5, ResourceStrings.aro(17842));
-			structuresExtender.SetAttributeTypeName(extrasCombo5, ResourceStrings.aro(16903));
-			structuresExtender.SetBindPropertyName(extrasCombo5, ResourceStrings.aro(16911));
-			extrasCombo5.DropDownStyle = ComboBoxStyle.DropDownList;
-			extrasCombo5.FormattingEnabled = true;
-			extrasCombo5.Items.AddRange(new object[] {
+			structuresExtender.SetAttributeName(mainPartsComboBox, ResourceStrings.aro(17842));
+			structuresExtender.SetAttributeTypeName(mainPartsComboBox, ResourceStrings.aro(16903));
+			structuresExtender.SetBindPropertyName(mainPartsComboBox, ResourceStrings.aro(16911));
+			mainPartsComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			mainPartsComboBox.FormattingEnabled = true;
+			mainPartsComboBox.Items.AddRange(new object[] {
             ResourceStrings.aro(17020),
             ResourceStrings.aro(17797)});
-			extrasCombo5.Location = new System.Drawing.Point(541, 63);
-			extrasCombo5.Name = ResourceStrings.aro(17849);
-			extrasCombo5.Size = new Size(60, 21);
-			extrasCombo5.TabIndex = 135;
+			mainPartsComboBox.Location = new System.Drawing.Point(541, 63);
+			mainPartsComboBox.Name = ResourceStrings.aro(17849);
+			mainPartsComboBox.Size = new Size(60, 21);
+			mainPartsComboBox.TabIndex = 135;
 			// 
 			// extrasCheckBox9
 			// 
@@ -693,18 +693,18 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasCheckBox14.TabIndex = 126;
 			extrasCheckBox14.UseVisualStyleBackColor = true;
 			// 
-			// extraColorComboBox
+			// extraAngleComboBox
 			// 
-			structuresExtender.SetAttributeName(extraColorComboBox, ResourceStrings.aro(17748));
-			structuresExtender.SetAttributeTypeName(extraColorComboBox, ResourceStrings.aro(16903));
-			structuresExtender.SetBindPropertyName(extraColorComboBox, ResourceStrings.aro(16911));
-			extraColorComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			extraColorComboBox.FormattingEnabled = true;
-			extraColorComboBox.Location = new System.Drawing.Point(538, 311);
-			extraColorComboBox.Name = ResourceStrings.aro(17428);
-			extraColorComboBox.Size = new Size(60, 21);
-			extraColorComboBox.TabIndex = 124;
-			extraColorComboBox.SelectedIndexChanged += new System.EventHandler(OnExtraColorChanged);
+			structuresExtender.SetAttributeName(extraAngleComboBox, ResourceStrings.aro(17748));
+			structuresExtender.SetAttributeTypeName(extraAngleComboBox, ResourceStrings.aro(16903));
+			structuresExtender.SetBindPropertyName(extraAngleComboBox, ResourceStrings.aro(16911));
+			extraAngleComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			extraAngleComboBox.FormattingEnabled = true;
+			extraAngleComboBox.Location = new System.Drawing.Point(538, 311);
+			extraAngleComboBox.Name = ResourceStrings.aro(17428);
+			extraAngleComboBox.Size = new Size(60, 21);
+			extraAngleComboBox.TabIndex = 124;
+			extraAngleComboBox.SelectedIndexChanged += new System.EventHandler(OnExtraAngleChanged);
 			// 
 			// extrasLabel12
 			// 
@@ -789,18 +789,18 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasLabel16.TabIndex = 120;
 			extrasLabel16.Text = ResourceStrings.aro(18345);
 			// 
-			// extraAngleComboBox
+			// extraColorComboBox
 			// 
-			structuresExtender.SetAttributeName(extraAngleComboBox, ResourceStrings.aro(17776));
-			structuresExtender.SetAttributeTypeName(extraAngleComboBox, ResourceStrings.aro(16903));
-			structuresExtender.SetBindPropertyName(extraAngleComboBox, ResourceStrings.aro(16911));
-			extraAngleComboBox.FormattingEnabled = true;
-			extraAngleComboBox.Location = new System.Drawing.Point(324, 311);
-			extraAngleComboBox.Name = ResourceStrings.aro(18365);
-			extraAngleComboBox.Size = new Size(95, 21);
-			extraAngleComboBox.TabIndex = 119;
-			extraAngleComboBox.DrawItem += new System.Windows.Forms.DrawItemEventHandler(OnExtraDrawItem);
-			extraAngleComboBox.SelectedIndexChanged += new System.EventHandler(OnExtraAngleChanged);
+			structuresExtender.SetAttributeName(extraColorComboBox, ResourceStrings.aro(17776));
+			structuresExtender.SetAttributeTypeName(extraColorComboBox, ResourceStrings.aro(16903));
+			structuresExtender.SetBindPropertyName(extraColorComboBox, ResourceStrings.aro(16911));
+			extraColorComboBox.FormattingEnabled = true;
+			extraColorComboBox.Location = new System.Drawing.Point(324, 311);
+			extraColorComboBox.Name = ResourceStrings.aro(18365);
+			extraColorComboBox.Size = new Size(95, 21);
+			extraColorComboBox.TabIndex = 119;
+			extraColorComboBox.DrawItem += new System.Windows.Forms.DrawItemEventHandler(OnExtraDrawItem);
+			extraColorComboBox.SelectedIndexChanged += new System.EventHandler(OnExtraColorChanged);
 			// 
 			// extraNumberComboBox
 			// 
@@ -938,15 +938,15 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			chamfer1Symbols.Size = new Size(165, 20);
 			chamfer1Symbols.TabIndex = 16;
 			// 
-			// firstDistanceTextBox
+			// partDistanceTextBox
 			// 
-			structuresExtender.SetAttributeName(firstDistanceTextBox, ResourceStrings.aro(18099));
-			structuresExtender.SetAttributeTypeName(firstDistanceTextBox, ResourceStrings.aro(17481));
-			structuresExtender.SetBindPropertyName(firstDistanceTextBox, ResourceStrings.aro(20668));
-			firstDistanceTextBox.Location = new System.Drawing.Point(30, 171);
-			firstDistanceTextBox.Name = ResourceStrings.aro(18115);
-			firstDistanceTextBox.Size = new Size(40, 20);
-			firstDistanceTextBox.TabIndex = 15;
+			structuresExtender.SetAttributeName(partDistanceTextBox, ResourceStrings.aro(18099));
+			structuresExtender.SetAttributeTypeName(partDistanceTextBox, ResourceStrings.aro(17481));
+			structuresExtender.SetBindPropertyName(partDistanceTextBox, ResourceStrings.aro(20668));
+			partDistanceTextBox.Location = new System.Drawing.Point(30, 171);
+			partDistanceTextBox.Name = ResourceStrings.aro(18115);
+			partDistanceTextBox.Size = new Size(40, 20);
+			partDistanceTextBox.TabIndex = 15;
 			// 
 			// progressEnableCheckBox
 			// 
@@ -990,20 +990,20 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			mirrorCheckBox.TabIndex = 12;
 			mirrorCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// modeComboBox
+			// deleteOldComboBox
 			// 
-			structuresExtender.SetAttributeName(modeComboBox, ResourceStrings.aro(17965));
-			structuresExtender.SetAttributeTypeName(modeComboBox, ResourceStrings.aro(16903));
-			structuresExtender.SetBindPropertyName(modeComboBox, ResourceStrings.aro(16911));
-			modeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			modeComboBox.FormattingEnabled = true;
-			modeComboBox.Items.AddRange(new object[] {
+			structuresExtender.SetAttributeName(deleteOldComboBox, ResourceStrings.aro(17965));
+			structuresExtender.SetAttributeTypeName(deleteOldComboBox, ResourceStrings.aro(16903));
+			structuresExtender.SetBindPropertyName(deleteOldComboBox, ResourceStrings.aro(16911));
+			deleteOldComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			deleteOldComboBox.FormattingEnabled = true;
+			deleteOldComboBox.Items.AddRange(new object[] {
             ResourceStrings.aro(17020),
             ResourceStrings.aro(17797)});
-			modeComboBox.Location = new System.Drawing.Point(182, 38);
-			modeComboBox.Name = ResourceStrings.aro(17971);
-			modeComboBox.Size = new Size(60, 21);
-			modeComboBox.TabIndex = 11;
+			deleteOldComboBox.Location = new System.Drawing.Point(182, 38);
+			deleteOldComboBox.Name = ResourceStrings.aro(17971);
+			deleteOldComboBox.Size = new Size(60, 21);
+			deleteOldComboBox.TabIndex = 11;
 			// 
 			// progressOptionCheckBox
 			// 
@@ -1101,7 +1101,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			angleImageCombo.Size = new System.Drawing.Size(120, 149);
 			angleImageCombo.TabIndex = 4;
 			angleImageCombo.ToolTipText = "";
-			angleImageCombo.ImageListComboBoxSelectedIndexChanged += new System.EventHandler(UpdateControlStates);
+			angleImageCombo.ImageListComboBoxSelectedIndexChanged += new System.EventHandler(UpdatePartControlStates);
 			// 
 			// angleImageList
 			// 
@@ -1140,15 +1140,15 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			angleCheckBox.TabIndex = 2;
 			angleCheckBox.UseVisualStyleBackColor = true;
 			// 
-			// angleTextBox
+			// viewNamesTextBox
 			// 
-			structuresExtender.SetAttributeName(angleTextBox, ResourceStrings.aro(18615));
-			structuresExtender.SetAttributeTypeName(angleTextBox, ResourceStrings.aro(17112));
-			structuresExtender.SetBindPropertyName(angleTextBox, ResourceStrings.aro(20668));
-			angleTextBox.Location = new System.Drawing.Point(136, 11);
-			angleTextBox.Name = ResourceStrings.aro(18639);
-			angleTextBox.Size = new Size(465, 20);
-			angleTextBox.TabIndex = 1;
+			structuresExtender.SetAttributeName(viewNamesTextBox, ResourceStrings.aro(18615));
+			structuresExtender.SetAttributeTypeName(viewNamesTextBox, ResourceStrings.aro(17112));
+			structuresExtender.SetBindPropertyName(viewNamesTextBox, ResourceStrings.aro(20668));
+			viewNamesTextBox.Location = new System.Drawing.Point(136, 11);
+			viewNamesTextBox.Name = ResourceStrings.aro(18639);
+			viewNamesTextBox.Size = new Size(465, 20);
+			viewNamesTextBox.TabIndex = 1;
 			// 
 			// angleValueLabel
 			// 
@@ -1185,7 +1185,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			structuresExtender.SetAttributeTypeName(extrasTab, null);
 			structuresExtender.SetBindPropertyName(extrasTab, null);
 			extrasTab.Controls.Add(enableCheckBox2);
-			extrasTab.Controls.Add(drawingTypeCombo2);
+			extrasTab.Controls.Add(customViewOpenTypeComboBox);
 			extrasTab.Controls.Add(secondOptionCheckBox);
 			extrasTab.Controls.Add(secondExtraCheckBox);
 			extrasTab.Controls.Add(summaryLabel2);
@@ -1193,7 +1193,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasTab.Controls.Add(chamfer5Symbols);
 			extrasTab.Controls.Add(chamfer5Edges);
 			extrasTab.Controls.Add(extrasLabel17);
-			extrasTab.Controls.Add(extrasTextBox5);
+			extrasTab.Controls.Add(openingDistanceTextBox);
 			extrasTab.Controls.Add(extrasCheckBox15);
 			extrasTab.Controls.Add(extrasPictureBox);
 			extrasTab.Controls.Add(extrasCheckBox1);
@@ -1202,16 +1202,16 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasTab.Controls.Add(extrasCheckBox4);
 			extrasTab.Controls.Add(extrasCheckBox5);
 			extrasTab.Controls.Add(extrasLabel1);
-			extrasTab.Controls.Add(cornerSymbolCombo);
+			extrasTab.Controls.Add(openingSymbolAngle);
 			extrasTab.Controls.Add(extrasLabel2);
 			extrasTab.Controls.Add(extrasLabel3);
-			extrasTab.Controls.Add(extrasTextBox1);
+			extrasTab.Controls.Add(openingSymbolHeight);
 			extrasTab.Controls.Add(extrasLabel4);
 			extrasTab.Controls.Add(extrasLabel5);
-			extrasTab.Controls.Add(extrasCombo1);
+			extrasTab.Controls.Add(openingSymbolFile);
 			extrasTab.Controls.Add(extrasLabel6);
-			extrasTab.Controls.Add(endSymbolCombo);
-			extrasTab.Controls.Add(extrasCombo3);
+			extrasTab.Controls.Add(openingSymbolColor);
+			extrasTab.Controls.Add(openingSymbolNumber);
 			extrasTab.Controls.Add(enableSymbolCheckBox);
 			extrasTab.Controls.Add(extrasLabel);
 			extrasTab.Controls.Add(chamfer3Symbols);
@@ -1244,18 +1244,18 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			enableCheckBox2.TabIndex = 147;
 			enableCheckBox2.UseVisualStyleBackColor = true;
 			// 
-			// drawingTypeCombo2
+			// customViewOpenTypeComboBox
 			// 
-			structuresExtender.SetAttributeName(drawingTypeCombo2, ResourceStrings.aro(18457));
-			structuresExtender.SetAttributeTypeName(drawingTypeCombo2, ResourceStrings.aro(16903));
-			structuresExtender.SetBindPropertyName(drawingTypeCombo2, ResourceStrings.aro(16911));
-			drawingTypeCombo2.DropDownStyle = ComboBoxStyle.DropDownList;
-			drawingTypeCombo2.FormattingEnabled = true;
-			drawingTypeCombo2.Location = new System.Drawing.Point(436, 142);
-			drawingTypeCombo2.Name = ResourceStrings.aro(18510);
-			drawingTypeCombo2.Size = new Size(100, 21);
-			drawingTypeCombo2.TabIndex = 146;
-			drawingTypeCombo2.SelectedIndexChanged += new System.EventHandler(OnSecondSymbolChanged);
+			structuresExtender.SetAttributeName(customViewOpenTypeComboBox, ResourceStrings.aro(18457));
+			structuresExtender.SetAttributeTypeName(customViewOpenTypeComboBox, ResourceStrings.aro(16903));
+			structuresExtender.SetBindPropertyName(customViewOpenTypeComboBox, ResourceStrings.aro(16911));
+			customViewOpenTypeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			customViewOpenTypeComboBox.FormattingEnabled = true;
+			customViewOpenTypeComboBox.Location = new System.Drawing.Point(436, 142);
+			customViewOpenTypeComboBox.Name = ResourceStrings.aro(18510);
+			customViewOpenTypeComboBox.Size = new Size(100, 21);
+			customViewOpenTypeComboBox.TabIndex = 146;
+			customViewOpenTypeComboBox.SelectedIndexChanged += new System.EventHandler(OnCustomViewOpenTypeChanged);
 			// 
 			// secondOptionCheckBox
 			// 
@@ -1343,15 +1343,15 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasLabel17.TabIndex = 119;
 			extrasLabel17.Text = ResourceStrings.aro(18274);
 			// 
-			// extrasTextBox5
+			// openingDistanceTextBox
 			// 
-			structuresExtender.SetAttributeName(extrasTextBox5, ResourceStrings.aro(19451));
-			structuresExtender.SetAttributeTypeName(extrasTextBox5, ResourceStrings.aro(17481));
-			structuresExtender.SetBindPropertyName(extrasTextBox5, ResourceStrings.aro(20668));
-			extrasTextBox5.Location = new System.Drawing.Point(30, 171);
-			extrasTextBox5.Name = ResourceStrings.aro(19213);
-			extrasTextBox5.Size = new Size(40, 20);
-			extrasTextBox5.TabIndex = 118;
+			structuresExtender.SetAttributeName(openingDistanceTextBox, ResourceStrings.aro(19451));
+			structuresExtender.SetAttributeTypeName(openingDistanceTextBox, ResourceStrings.aro(17481));
+			structuresExtender.SetBindPropertyName(openingDistanceTextBox, ResourceStrings.aro(20668));
+			openingDistanceTextBox.Location = new System.Drawing.Point(30, 171);
+			openingDistanceTextBox.Name = ResourceStrings.aro(19213);
+			openingDistanceTextBox.Size = new Size(40, 20);
+			openingDistanceTextBox.TabIndex = 118;
 			// 
 			// extrasCheckBox15
 			// 
@@ -1467,18 +1467,18 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasLabel1.TabIndex = 110;
 			extrasLabel1.Text = ResourceStrings.aro(17720);
 			// 
-			// cornerSymbolCombo
+			// openingSymbolAngle
 			// 
-			structuresExtender.SetAttributeName(cornerSymbolCombo, ResourceStrings.aro(19273));
-			structuresExtender.SetAttributeTypeName(cornerSymbolCombo, ResourceStrings.aro(16903));
-			structuresExtender.SetBindPropertyName(cornerSymbolCombo, ResourceStrings.aro(16911));
-			cornerSymbolCombo.DropDownStyle = ComboBoxStyle.DropDownList;
-			cornerSymbolCombo.FormattingEnabled = true;
-			cornerSymbolCombo.Location = new System.Drawing.Point(539, 268);
-			cornerSymbolCombo.Name = ResourceStrings.aro(18961);
-			cornerSymbolCombo.Size = new Size(60, 21);
-			cornerSymbolCombo.TabIndex = 108;
-			cornerSymbolCombo.SelectedIndexChanged += new System.EventHandler(SaveCornerSymbolIndex);
+			structuresExtender.SetAttributeName(openingSymbolAngle, ResourceStrings.aro(19273));
+			structuresExtender.SetAttributeTypeName(openingSymbolAngle, ResourceStrings.aro(16903));
+			structuresExtender.SetBindPropertyName(openingSymbolAngle, ResourceStrings.aro(16911));
+			openingSymbolAngle.DropDownStyle = ComboBoxStyle.DropDownList;
+			openingSymbolAngle.FormattingEnabled = true;
+			openingSymbolAngle.Location = new System.Drawing.Point(539, 268);
+			openingSymbolAngle.Name = ResourceStrings.aro(18961);
+			openingSymbolAngle.Size = new Size(60, 21);
+			openingSymbolAngle.TabIndex = 108;
+			openingSymbolAngle.SelectedIndexChanged += new System.EventHandler(OnOpeningSymbolAngleChanged);
 			// 
 			// extrasLabel2
 			// 
@@ -1504,15 +1504,15 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasLabel3.TabIndex = 107;
 			extrasLabel3.Text = ResourceStrings.aro(17477);
 			// 
-			// extrasTextBox1
+			// openingSymbolHeight
 			// 
-			structuresExtender.SetAttributeName(extrasTextBox1, ResourceStrings.aro(19129));
-			structuresExtender.SetAttributeTypeName(extrasTextBox1, ResourceStrings.aro(17481));
-			structuresExtender.SetBindPropertyName(extrasTextBox1, ResourceStrings.aro(20668));
-			extrasTextBox1.Location = new System.Drawing.Point(451, 268);
-			extrasTextBox1.Name = ResourceStrings.aro(19004);
-			extrasTextBox1.Size = new Size(57, 20);
-			extrasTextBox1.TabIndex = 106;
+			structuresExtender.SetAttributeName(openingSymbolHeight, ResourceStrings.aro(19129));
+			structuresExtender.SetAttributeTypeName(openingSymbolHeight, ResourceStrings.aro(17481));
+			structuresExtender.SetBindPropertyName(openingSymbolHeight, ResourceStrings.aro(20668));
+			openingSymbolHeight.Location = new System.Drawing.Point(451, 268);
+			openingSymbolHeight.Name = ResourceStrings.aro(19004);
+			openingSymbolHeight.Size = new Size(57, 20);
+			openingSymbolHeight.TabIndex = 106;
 			// 
 			// extrasLabel4
 			// 
@@ -1538,18 +1538,18 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasLabel5.TabIndex = 105;
 			extrasLabel5.Text = ResourceStrings.aro(18318);
 			// 
-			// extrasCombo1
+			// openingSymbolFile
 			// 
-			structuresExtender.SetAttributeName(extrasCombo1, ResourceStrings.aro(19183));
-			structuresExtender.SetAttributeTypeName(extrasCombo1, ResourceStrings.aro(17112));
-			structuresExtender.SetBindPropertyName(extrasCombo1, ResourceStrings.aro(20668));
-			extrasCombo1.DropDownStyle = ComboBoxStyle.DropDownList;
-			extrasCombo1.FormattingEnabled = true;
-			extrasCombo1.Location = new System.Drawing.Point(53, 268);
-			extrasCombo1.Name = ResourceStrings.aro(19046);
-			extrasCombo1.Size = new Size(144, 21);
-			extrasCombo1.TabIndex = 101;
-			extrasCombo1.SelectedIndexChanged += new System.EventHandler(SaveStartSymbolName);
+			structuresExtender.SetAttributeName(openingSymbolFile, ResourceStrings.aro(19183));
+			structuresExtender.SetAttributeTypeName(openingSymbolFile, ResourceStrings.aro(17112));
+			structuresExtender.SetBindPropertyName(openingSymbolFile, ResourceStrings.aro(20668));
+			openingSymbolFile.DropDownStyle = ComboBoxStyle.DropDownList;
+			openingSymbolFile.FormattingEnabled = true;
+			openingSymbolFile.Location = new System.Drawing.Point(53, 268);
+			openingSymbolFile.Name = ResourceStrings.aro(19046);
+			openingSymbolFile.Size = new Size(144, 21);
+			openingSymbolFile.TabIndex = 101;
+			openingSymbolFile.SelectedIndexChanged += new System.EventHandler(OnOpeningSymbolFileChanged);
 			// 
 			// extrasLabel6
 			// 
@@ -1563,31 +1563,31 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasLabel6.TabIndex = 104;
 			extrasLabel6.Text = ResourceStrings.aro(18345);
 			// 
-			// endSymbolCombo
+			// openingSymbolColor
 			// 
-			structuresExtender.SetAttributeName(endSymbolCombo, ResourceStrings.aro(19317));
-			structuresExtender.SetAttributeTypeName(endSymbolCombo, ResourceStrings.aro(16903));
-			structuresExtender.SetBindPropertyName(endSymbolCombo, ResourceStrings.aro(16911));
-			endSymbolCombo.FormattingEnabled = true;
-			endSymbolCombo.Location = new System.Drawing.Point(325, 268);
-			endSymbolCombo.Name = ResourceStrings.aro(19066);
-			endSymbolCombo.Size = new Size(95, 21);
-			endSymbolCombo.TabIndex = 103;
-			endSymbolCombo.DrawItem += new System.Windows.Forms.DrawItemEventHandler(DrawSymbolItem);
-			endSymbolCombo.SelectedIndexChanged += new System.EventHandler(SaveEndSymbolIndex);
+			structuresExtender.SetAttributeName(openingSymbolColor, ResourceStrings.aro(19317));
+			structuresExtender.SetAttributeTypeName(openingSymbolColor, ResourceStrings.aro(16903));
+			structuresExtender.SetBindPropertyName(openingSymbolColor, ResourceStrings.aro(16911));
+			openingSymbolColor.FormattingEnabled = true;
+			openingSymbolColor.Location = new System.Drawing.Point(325, 268);
+			openingSymbolColor.Name = ResourceStrings.aro(19066);
+			openingSymbolColor.Size = new Size(95, 21);
+			openingSymbolColor.TabIndex = 103;
+			openingSymbolColor.DrawItem += new System.Windows.Forms.DrawItemEventHandler(OnOpeningSymbolDrawItem);
+			openingSymbolColor.SelectedIndexChanged += new System.EventHandler(OnOpeningSymbolColorChanged);
 			// 
-			// extrasCombo3
+			// openingSymbolNumber
 			// 
-			structuresExtender.SetAttributeName(extrasCombo3, ResourceStrings.aro(19101));
-			structuresExtender.SetAttributeTypeName(extrasCombo3, ResourceStrings.aro(16903));
-			structuresExtender.SetBindPropertyName(extrasCombo3, ResourceStrings.aro(20668));
-			extrasCombo3.DropDownStyle = ComboBoxStyle.DropDownList;
-			extrasCombo3.FormattingEnabled = true;
-			extrasCombo3.Location = new System.Drawing.Point(229, 268);
-			extrasCombo3.Name = ResourceStrings.aro(19863);
-			extrasCombo3.Size = new Size(65, 21);
-			extrasCombo3.TabIndex = 102;
-			extrasCombo3.SelectedIndexChanged += new System.EventHandler(SaveStartSymbolTypeIndex);
+			structuresExtender.SetAttributeName(openingSymbolNumber, ResourceStrings.aro(19101));
+			structuresExtender.SetAttributeTypeName(openingSymbolNumber, ResourceStrings.aro(16903));
+			structuresExtender.SetBindPropertyName(openingSymbolNumber, ResourceStrings.aro(20668));
+			openingSymbolNumber.DropDownStyle = ComboBoxStyle.DropDownList;
+			openingSymbolNumber.FormattingEnabled = true;
+			openingSymbolNumber.Location = new System.Drawing.Point(229, 268);
+			openingSymbolNumber.Name = ResourceStrings.aro(19863);
+			openingSymbolNumber.Size = new Size(65, 21);
+			openingSymbolNumber.TabIndex = 102;
+			openingSymbolNumber.SelectedIndexChanged += new System.EventHandler(OnOpeningSymbolNumberChanged);
 			// 
 			// enableSymbolCheckBox
 			// 
@@ -1698,7 +1698,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasImageCombo.Size = new System.Drawing.Size(120, 149);
 			extrasImageCombo.TabIndex = 20;
 			extrasImageCombo.ToolTipText = "";
-			extrasImageCombo.ImageListComboBoxSelectedIndexChanged += new System.EventHandler(UpdateControlStates2);
+			extrasImageCombo.ImageListComboBoxSelectedIndexChanged += new System.EventHandler(UpdateOpeningControlStates);
 			// 
 			// extrasImageList
 			// 
@@ -2132,7 +2132,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			cornerFillColorCombo.Size = new Size(95, 21);
 			cornerFillColorCombo.TabIndex = 158;
 			cornerFillColorCombo.DrawItem += new System.Windows.Forms.DrawItemEventHandler(OnSymbolListDrawItem9);
-			cornerFillColorCombo.SelectedIndexChanged += new System.EventHandler(OnEmptyStateChanged);
+			cornerFillColorCombo.SelectedIndexChanged += new System.EventHandler(OnSymbol9ColorChanged);
 			// 
 			// cornerSnapCombo
 			// 
@@ -3359,7 +3359,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			primaryAngleCombo.Name = ResourceStrings.aro(30323);
 			primaryAngleCombo.Size = new Size(144, 21);
 			primaryAngleCombo.TabIndex = 60;
-			primaryAngleCombo.SelectedIndexChanged += new System.EventHandler(OnPrimaryAngleChanged);
+			primaryAngleCombo.SelectedIndexChanged += new System.EventHandler(OnSymbol1FileChanged);
 			// 
 			// primaryLabel
 			// 
@@ -3397,7 +3397,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			primaryIndexCombo.Name = ResourceStrings.aro(31121);
 			primaryIndexCombo.Size = new Size(65, 21);
 			primaryIndexCombo.TabIndex = 61;
-			primaryIndexCombo.SelectedIndexChanged += new System.EventHandler(OnPrimaryIndexChanged);
+			primaryIndexCombo.SelectedIndexChanged += new System.EventHandler(OnSymbol1NumberChanged);
 			// 
 			// summaryTab
 			// 
@@ -3406,7 +3406,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			structuresExtender.SetBindPropertyName(summaryTab, null);
 			summaryTab.Controls.Add(extrasLabel19);
 			summaryTab.Controls.Add(extrasLabel18);
-			summaryTab.Controls.Add(extrasCombo10);
+			summaryTab.Controls.Add(frontViewsComboBox);
 			summaryTab.Controls.Add(extrasCheckBox16);
 			summaryTab.Location = new System.Drawing.Point(4, 22);
 			summaryTab.Name = ResourceStrings.aro(31150);
@@ -3439,20 +3439,20 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasLabel18.TabIndex = 33;
 			extrasLabel18.Text = ResourceStrings.aro(31227);
 			// 
-			// extrasCombo10
+			// frontViewsComboBox
 			// 
-			structuresExtender.SetAttributeName(extrasCombo10, ResourceStrings.aro(31000));
-			structuresExtender.SetAttributeTypeName(extrasCombo10, ResourceStrings.aro(16903));
-			structuresExtender.SetBindPropertyName(extrasCombo10, ResourceStrings.aro(16911));
-			extrasCombo10.DropDownStyle = ComboBoxStyle.DropDownList;
-			extrasCombo10.FormattingEnabled = true;
-			extrasCombo10.Items.AddRange(new object[] {
+			structuresExtender.SetAttributeName(frontViewsComboBox, ResourceStrings.aro(31000));
+			structuresExtender.SetAttributeTypeName(frontViewsComboBox, ResourceStrings.aro(16903));
+			structuresExtender.SetBindPropertyName(frontViewsComboBox, ResourceStrings.aro(16911));
+			frontViewsComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			frontViewsComboBox.FormattingEnabled = true;
+			frontViewsComboBox.Items.AddRange(new object[] {
             ResourceStrings.aro(17020),
             ResourceStrings.aro(17797)});
-			extrasCombo10.Location = new System.Drawing.Point(189, 20);
-			extrasCombo10.Name = ResourceStrings.aro(31016);
-			extrasCombo10.Size = new Size(60, 21);
-			extrasCombo10.TabIndex = 136;
+			frontViewsComboBox.Location = new System.Drawing.Point(189, 20);
+			frontViewsComboBox.Name = ResourceStrings.aro(31016);
+			frontViewsComboBox.Size = new Size(60, 21);
+			frontViewsComboBox.TabIndex = 136;
 			// 
 			// extrasCheckBox16
 			// 
@@ -3469,18 +3469,18 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			extrasCheckBox16.TabIndex = 32;
 			extrasCheckBox16.UseVisualStyleBackColor = true;
 			// 
-			// generateButton
+			// partsButton
 			// 
-			structuresExtender.SetAttributeName(generateButton, null);
-			structuresExtender.SetAttributeTypeName(generateButton, null);
-			structuresExtender.SetBindPropertyName(generateButton, null);
-			generateButton.Location = new System.Drawing.Point(395, 442);
-			generateButton.Name = ResourceStrings.aro(31066);
-			generateButton.Size = new Size(134, 25);
-			generateButton.TabIndex = 30;
-			generateButton.Text = ResourceStrings.aro(31093);
-			generateButton.UseVisualStyleBackColor = true;
-			generateButton.Click += new System.EventHandler(OnPartsButtonClick);
+			structuresExtender.SetAttributeName(partsButton, null);
+			structuresExtender.SetAttributeTypeName(partsButton, null);
+			structuresExtender.SetBindPropertyName(partsButton, null);
+			partsButton.Location = new System.Drawing.Point(395, 442);
+			partsButton.Name = ResourceStrings.aro(31066);
+			partsButton.Size = new Size(134, 25);
+			partsButton.TabIndex = 30;
+			partsButton.Text = ResourceStrings.aro(31093);
+			partsButton.UseVisualStyleBackColor = true;
+			partsButton.Click += new System.EventHandler(OnPartsButtonClick);
 			// 
 			// drawingsButton
 			// 
@@ -3495,18 +3495,18 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			drawingsButton.UseVisualStyleBackColor = true;
 			drawingsButton.Click += new System.EventHandler(OnDrawingsButtonClick);
 			// 
-			// partsButton
+			// viewsButton
 			// 
-			structuresExtender.SetAttributeName(partsButton, null);
-			structuresExtender.SetAttributeTypeName(partsButton, null);
-			structuresExtender.SetBindPropertyName(partsButton, null);
-			partsButton.Location = new System.Drawing.Point(209, 442);
-			partsButton.Name = ResourceStrings.aro(30913);
-			partsButton.Size = new Size(180, 25);
-			partsButton.TabIndex = 29;
-			partsButton.Text = ResourceStrings.aro(30936);
-			partsButton.UseVisualStyleBackColor = true;
-			partsButton.Click += new System.EventHandler(OnViewsButtonClick);
+			structuresExtender.SetAttributeName(viewsButton, null);
+			structuresExtender.SetAttributeTypeName(viewsButton, null);
+			structuresExtender.SetBindPropertyName(viewsButton, null);
+			viewsButton.Location = new System.Drawing.Point(209, 442);
+			viewsButton.Name = ResourceStrings.aro(30913);
+			viewsButton.Size = new Size(180, 25);
+			viewsButton.TabIndex = 29;
+			viewsButton.Text = ResourceStrings.aro(30936);
+			viewsButton.UseVisualStyleBackColor = true;
+			viewsButton.Click += new System.EventHandler(OnViewsButtonClick);
 			// 
 			// backgroundWorker
 			// 
@@ -3535,9 +3535,9 @@ namespace CS_Create_Chamfer_Symbols_DR075
 			structuresExtender.SetBindPropertyName(this, null);
 			ClientSize = new Size(627, 476);
 			Controls.Add(progressBar1);
-			Controls.Add(generateButton);
-			Controls.Add(drawingsButton);
 			Controls.Add(partsButton);
+			Controls.Add(drawingsButton);
+			Controls.Add(viewsButton);
 			Controls.Add(closeButton);
 			Controls.Add(mainTabControl);
 			Controls.Add(saveLoad);

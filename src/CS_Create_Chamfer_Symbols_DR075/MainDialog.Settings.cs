@@ -332,7 +332,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 SetAttributeValue(cornerSnapCombo, cornerSnapCombo.SelectedIndex);
         }
 
-        private void OnEmptyStateChanged(object sender, EventArgs e)
+        private void OnSymbol9ColorChanged(object sender, EventArgs e)
         {
         }
 
@@ -454,7 +454,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         /// Chamfer controls are enabled only for modes 3 and 4, the only modes in which
         /// CreateChamfer reads typed edges and symbols.
         /// </summary>
-        private void UpdateControlStates(object sender, EventArgs e)
+        private void UpdatePartControlStates(object sender, EventArgs e)
         {
             bool enabled = false;
             bool edgesEnabled = false;
@@ -462,9 +462,9 @@ namespace CS_Create_Chamfer_Symbols_DR075
             if (angleImageCombo.SelectedIndex == 3 || angleImageCombo.SelectedIndex == 4)
             {
                 enabled = true;
-                // The fourth chamfer's controls also need chamferModeComboBox past its first
+                // The fourth chamfer's controls also need customViewTypeComboBox past its first
                 // entry. This is why edgesEnabled can be false while enabled is true.
-                edgesEnabled = enabled && chamferModeComboBox.SelectedIndex > 0;
+                edgesEnabled = enabled && customViewTypeComboBox.SelectedIndex > 0;
             }
 
             // Disabled controls keep their stored attribute values, and CollectChamfers still
@@ -472,9 +472,9 @@ namespace CS_Create_Chamfer_Symbols_DR075
             chamfer4Edges.Enabled = edgesEnabled;
             extraEdgeCheckBox.Enabled = edgesEnabled;
             chamfer4Symbols.Enabled = edgesEnabled;
-            firstOptionTextBox.Enabled = edgesEnabled;
+            chamfer4SymbolsCheckBox.Enabled = edgesEnabled;
             cutCheckBox.Enabled = enabled;
-            chamferModeComboBox.Enabled = enabled;
+            customViewTypeComboBox.Enabled = enabled;
             chamfer1Edges.Enabled = enabled;
             mirrorCheckBox.Enabled = enabled;
             chamfer1Symbols.Enabled = enabled;
@@ -486,15 +486,15 @@ namespace CS_Create_Chamfer_Symbols_DR075
         }
 
         /// <summary>
-        /// Reads the name list stored for angleTextBox and returns the names in upper case. An
+        /// Reads the name list stored for viewNamesTextBox and returns the names in upper case. An
         /// empty value gives an empty list, not null.
         /// </summary>
-        private List<string> ParseSymbolNames()
+        private List<string> ParseViewNames()
         {
             List<string> strings = new List<string>();
             string[] strArray = new string[] { ResourceStrings.aro(17297) };
             string[] str = new string[] { ResourceStrings.aro(22891) };
-            string attributeValue = GetAttributeValue<string>(angleTextBox);
+            string attributeValue = GetAttributeValue<string>(viewNamesTextBox);
 
             if (attributeValue != string.Empty)
             {
@@ -706,10 +706,10 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 SetAttributeValue(extraNumberComboBox, extraNumberComboBox.SelectedIndex);
         }
 
-        private void OnExtraAngleChanged(object sender, EventArgs e)
+        private void OnExtraColorChanged(object sender, EventArgs e)
         {
-            if (extraAngleComboBox.SelectedIndex >= 0)
-                SetAttributeValue(extraAngleComboBox, extraAngleComboBox.SelectedIndex);
+            if (extraColorComboBox.SelectedIndex >= 0)
+                SetAttributeValue(extraColorComboBox, extraColorComboBox.SelectedIndex);
         }
 
         /// <summary>
@@ -738,10 +738,10 @@ namespace CS_Create_Chamfer_Symbols_DR075
             SetAttributeValue(extraHeightTextBox, 4.0);
         }
 
-        private void OnExtraColorChanged(object sender, EventArgs e)
+        private void OnExtraAngleChanged(object sender, EventArgs e)
         {
-            if (extraColorComboBox.SelectedIndex >= 0)
-                SetAttributeValue(extraColorComboBox, extraColorComboBox.SelectedIndex);
+            if (extraAngleComboBox.SelectedIndex >= 0)
+                SetAttributeValue(extraAngleComboBox, extraAngleComboBox.SelectedIndex);
         }
 
         private void OnDrawingsButtonClick(object sender, EventArgs e)
@@ -821,14 +821,11 @@ namespace CS_Create_Chamfer_Symbols_DR075
             }
         }
 
-        /// <summary>
-        /// viewsButton is not in this set, so it stays enabled throughout.
-        /// </summary>
         private void SetButtonsEnabled(bool enable)
         {
             drawingsButton.Enabled = enable;
+            viewsButton.Enabled = enable;
             partsButton.Enabled = enable;
-            generateButton.Enabled = enable;
             closeButton.Enabled = enable;
         }
     }

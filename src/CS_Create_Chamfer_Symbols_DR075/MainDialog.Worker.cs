@@ -54,47 +54,47 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
             // -1 stays the value when the box is empty; when the text does not parse, TryParse
             // sets the out value to 0 instead of keeping -1.
-            double maxChamferForCutParts = -1;
-            string tempDouble = GetAttributeValue<string>(firstDistanceTextBox);
+            double partDistance = -1;
+            string tempDouble = GetAttributeValue<string>(partDistanceTextBox);
             if (tempDouble != string.Empty)
             {
                 // Commas are turned into dots and the text is read in the invariant culture, so
                 // "2.5" and "2,5" give the same number in any culture.
-                double.TryParse(tempDouble.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out maxChamferForCutParts);
+                double.TryParse(tempDouble.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out partDistance);
             }
 
-            double maxChamferForMergedParts = -1;
-            tempDouble = GetAttributeValue<string>(extrasTextBox5);
+            double openingDistance = -1;
+            tempDouble = GetAttributeValue<string>(openingDistanceTextBox);
             if (tempDouble != string.Empty)
             {
-                double.TryParse(tempDouble.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out maxChamferForMergedParts);
+                double.TryParse(tempDouble.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out openingDistance);
             }
 
             // A negative stored index is reset to 0 here, so the flag passed below as
-            // extrasCombo10 == 0 is true in that case.
-            if (GetAttributeValue<int>(extrasCombo10) < 0)
+            // frontViewsComboBox == 0 is true in that case.
+            if (GetAttributeValue<int>(frontViewsComboBox) < 0)
             {
-                SetAttributeValue(extrasCombo10, 0);
+                SetAttributeValue(frontViewsComboBox, 0);
             }
 
             //get symbols user selected in listboxes
-            Constants.DialogSymbol diaSymMain = CreateSymbol(GetAttributeValue<string>(extraSymbolComboBox), GetAttributeValue<int>(extraNumberComboBox), GetAttributeValue<int>(extraAngleComboBox),
-                GetAttributeValue<string>(extraHeightTextBox), GetAttributeValue<int>(extraColorComboBox));
-            Constants.DialogSymbol diaSymOther = CreateSymbol(GetAttributeValue<string>(extrasCombo1), GetAttributeValue<int>(extrasCombo3), GetAttributeValue<int>(endSymbolCombo),
-                GetAttributeValue<string>(extrasTextBox1), GetAttributeValue<int>(cornerSymbolCombo));
+            Constants.DialogSymbol partSymbol = CreateSymbol(GetAttributeValue<string>(extraSymbolComboBox), GetAttributeValue<int>(extraNumberComboBox), GetAttributeValue<int>(extraColorComboBox),
+                GetAttributeValue<string>(extraHeightTextBox), GetAttributeValue<int>(extraAngleComboBox));
+            Constants.DialogSymbol openingSymbol = CreateSymbol(GetAttributeValue<string>(openingSymbolFile), GetAttributeValue<int>(openingSymbolNumber), GetAttributeValue<int>(openingSymbolColor),
+                GetAttributeValue<string>(openingSymbolHeight), GetAttributeValue<int>(openingSymbolAngle));
 
 
             chamferCreator = new CreateChamfers(model, drawingHandler, localization);
-            chamferCreator.CreateChamfersInit(CollectSymbols(), diaSymMain, diaSymOther, buttonClickedOptions,
-                                                 ParseSymbolNames(),
-                                                 GetAttributeValue<int>(modeComboBox) == 0,
+            chamferCreator.CreateChamfersInit(CollectSymbols(), partSymbol, openingSymbol, buttonClickedOptions,
+                                                 ParseViewNames(),
+                                                 GetAttributeValue<int>(deleteOldComboBox) == 0,
                                                  CollectChamfers(),
-                                                 maxChamferForCutParts, maxChamferForMergedParts,
-                                                 GetAttributeValue<int>(extrasCombo5) == 0,
-                                                 GetAttributeValue<int>(extrasCombo4) == 0,
-                                                 GetAttributeValue<int>(extrasCombo10) == 0,
-                                                 firstComboItem,
-                                                 secondComboItem,
+                                                 partDistance, openingDistance,
+                                                 GetAttributeValue<int>(mainPartsComboBox) == 0,
+                                                 GetAttributeValue<int>(secondaryPartsComboBox) == 0,
+                                                 GetAttributeValue<int>(frontViewsComboBox) == 0,
+                                                 customViewTypeItem,
+                                                 customViewOpenTypeItem,
                                                  HasValidSectionNames());
 
 
@@ -171,7 +171,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         /// <summary>
         /// When selection is changed, enable other needed controls
         /// </summary>
-        private void UpdateControlStates2(object sender, EventArgs e)
+        private void UpdateOpeningControlStates(object sender, EventArgs e)
         {
             bool enable1, enable2;
 
@@ -181,7 +181,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             {
                 case 4:
                     enable2 = true;
-                    enable1 = drawingTypeCombo2.SelectedIndex > 0;
+                    enable1 = customViewOpenTypeComboBox.SelectedIndex > 0;
                     break;
 
                 //others
@@ -192,7 +192,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             }
 
             enableCheckBox2.Enabled = enable2;
-            drawingTypeCombo2.Enabled = enable2;
+            customViewOpenTypeComboBox.Enabled = enable2;
             chamfer3Edges.Enabled = enable2;
             extrasOptionCheckBox.Enabled = enable2;
             chamfer3Symbols.Enabled = enable2;
@@ -204,63 +204,63 @@ namespace CS_Create_Chamfer_Symbols_DR075
             secondOptionCheckBox.Enabled = enable1;
         }
 
-        private void SaveStartSymbolName(object sender, EventArgs e)
+        private void OnOpeningSymbolFileChanged(object sender, EventArgs e)
         {
             // Empty text is not stored, so the previous attribute value is kept.
-            if (extrasCombo1.Text != string.Empty)
+            if (openingSymbolFile.Text != string.Empty)
             {
-                SetAttributeValue(extrasCombo1, extrasCombo1.Text);
+                SetAttributeValue(openingSymbolFile, openingSymbolFile.Text);
             }
         }
 
-        private void SaveStartSymbolTypeIndex(object sender, EventArgs e)
+        private void OnOpeningSymbolNumberChanged(object sender, EventArgs e)
         {
             // SelectedIndex is -1 when nothing is selected; such a value is never stored.
-            if (extrasCombo3.SelectedIndex >= 0)
+            if (openingSymbolNumber.SelectedIndex >= 0)
             {
-                SetAttributeValue(extrasCombo3, extrasCombo3.SelectedIndex);
+                SetAttributeValue(openingSymbolNumber, openingSymbolNumber.SelectedIndex);
             }
         }
 
-        private void SaveEndSymbolIndex(object sender, EventArgs e)
+        private void OnOpeningSymbolColorChanged(object sender, EventArgs e)
         {
-            if (endSymbolCombo.SelectedIndex >= 0)
+            if (openingSymbolColor.SelectedIndex >= 0)
             {
-                SetAttributeValue(endSymbolCombo, endSymbolCombo.SelectedIndex);
+                SetAttributeValue(openingSymbolColor, openingSymbolColor.SelectedIndex);
             }
         }
 
         /// <summary>
-        /// Task to throw when list box is draw
+        /// The opening symbol's colour list uses the same owner-draw routine as the ten symbol lists.
         /// </summary>
-        private void DrawSymbolItem(object sender, DrawItemEventArgs e)
+        private void OnOpeningSymbolDrawItem(object sender, DrawItemEventArgs e)
         {
             DrawColorItem(e);
         }
 
-        private void ValidateOffset(object sender, EventArgs e)
+        private void OnOpeningSymbolHeightChanged(object sender, EventArgs e)
         {
             //check if is double
-            if ((extrasTextBox1.Text != string.Empty) && (double.TryParse(extrasTextBox1.Text, out double test)))
+            if ((openingSymbolHeight.Text != string.Empty) && (double.TryParse(openingSymbolHeight.Text, out double test)))
             {
-                SetAttributeValue(extrasTextBox1, test);
+                SetAttributeValue(openingSymbolHeight, test);
             }
             else
             {
                 //default           
-                SetAttributeValue(extrasTextBox1, 4.0);
+                SetAttributeValue(openingSymbolHeight, 4.0);
             }
         }
 
-        private void SaveCornerSymbolIndex(object sender, EventArgs e)
+        private void OnOpeningSymbolAngleChanged(object sender, EventArgs e)
         {
-            if (cornerSymbolCombo.SelectedIndex >= 0)
+            if (openingSymbolAngle.SelectedIndex >= 0)
             {
-                SetAttributeValue(cornerSymbolCombo, cornerSymbolCombo.SelectedIndex);
+                SetAttributeValue(openingSymbolAngle, openingSymbolAngle.SelectedIndex);
             }
         }
 
-        private void OnFirstSymbolChanged(object sender, EventArgs e)
+        private void OnCustomViewTypeChanged(object sender, EventArgs e)
         {
             ComboBox combo = (ComboBox)sender;
             bool enable = false;
@@ -268,21 +268,21 @@ namespace CS_Create_Chamfer_Symbols_DR075
             //user selected comboboxitem?
             if (combo.SelectedIndex > 0)
             {
-                firstComboItem = (ComboboxItem)combo.SelectedItem;
+                customViewTypeItem = (ComboboxItem)combo.SelectedItem;
                 enable = true;
             }
             else
             {
-                firstComboItem = null;
+                customViewTypeItem = null;
             }
 
             chamfer4Edges.Enabled = enable;
             extraEdgeCheckBox.Enabled = enable;
             chamfer4Symbols.Enabled = enable;
-            firstOptionTextBox.Enabled = enable;
+            chamfer4SymbolsCheckBox.Enabled = enable;
         }
 
-        private void OnSecondSymbolChanged(object sender, EventArgs e)
+        private void OnCustomViewOpenTypeChanged(object sender, EventArgs e)
         {
             ComboBox combo = (ComboBox)sender;
             bool enable = false;
@@ -290,12 +290,12 @@ namespace CS_Create_Chamfer_Symbols_DR075
             //user selected comboboxitem?
             if (combo.SelectedIndex > 0)
             {
-                secondComboItem = (ComboboxItem)combo.SelectedItem;
+                customViewOpenTypeItem = (ComboboxItem)combo.SelectedItem;
                 enable = true;
             }
             else
             {
-                secondComboItem = null;
+                customViewOpenTypeItem = null;
             }
 
             chamfer5Edges.Enabled = enable;
@@ -311,7 +311,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         {
             // Entries are separated by ';'. Each one is upper-cased and compared exactly, with no
             // trimming, so " HEA" does not match. Empty text gives one empty entry.
-            string[] inputSplitted = angleTextBox.Text.Split(';');
+            string[] inputSplitted = viewNamesTextBox.Text.Split(';');
             bool found = false;
             foreach (var part in inputSplitted)
             {

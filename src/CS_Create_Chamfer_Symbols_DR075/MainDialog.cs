@@ -22,8 +22,8 @@ namespace CS_Create_Chamfer_Symbols_DR075
         private CreateChamfers chamferCreator;
         private Constants.ButtonClickedOptions buttonClickedOptions;
         private cs_net_lib.CSLocalization localization;
-        private ComboboxItem firstComboItem;
-        private ComboboxItem secondComboItem;
+        private ComboboxItem customViewTypeItem;
+        private ComboboxItem customViewOpenTypeItem;
         #region Options.dlg Dialog
             #region Instance Fields
 
@@ -43,7 +43,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         private Tekla.Structures.Dialog.UIControls.ImageListComboBox angleImageCombo;
         private System.Windows.Forms.Label angleLabel;
         private System.Windows.Forms.CheckBox angleCheckBox;
-        private System.Windows.Forms.TextBox angleTextBox;
+        private System.Windows.Forms.TextBox viewNamesTextBox;
         private System.Windows.Forms.Label angleValueLabel;
         private System.Windows.Forms.ImageList angleImageList;
         private System.Windows.Forms.Label spacingLabel;
@@ -77,17 +77,17 @@ namespace CS_Create_Chamfer_Symbols_DR075
         private System.Windows.Forms.Label eighthLabel;
         private System.Windows.Forms.Label ninthLabel;
         private System.Windows.Forms.TextBox chamfer1Edges;
-        private System.Windows.Forms.Button generateButton;
-        private System.Windows.Forms.Button drawingsButton;
         private System.Windows.Forms.Button partsButton;
+        private System.Windows.Forms.Button drawingsButton;
+        private System.Windows.Forms.Button viewsButton;
         private System.ComponentModel.BackgroundWorker backgroundWorker;
         private System.Windows.Forms.Label progressLabel;
         private System.Windows.Forms.CheckBox mirrorCheckBox;
-        private System.Windows.Forms.ComboBox modeComboBox;
+        private System.Windows.Forms.ComboBox deleteOldComboBox;
         private System.Windows.Forms.CheckBox progressOptionCheckBox;
         private System.Windows.Forms.Label progressOptionLabel;
         public System.Windows.Forms.ProgressBar progressBar1;
-        private System.Windows.Forms.TextBox firstDistanceTextBox;
+        private System.Windows.Forms.TextBox partDistanceTextBox;
         private System.Windows.Forms.CheckBox progressEnableCheckBox;
         private System.Windows.Forms.PictureBox progressPictureBox;
         private System.Windows.Forms.CheckBox chamferCheckBox;
@@ -197,25 +197,25 @@ namespace CS_Create_Chamfer_Symbols_DR075
         private System.Windows.Forms.CheckBox extrasCheckBox4;
         private System.Windows.Forms.CheckBox extrasCheckBox5;
         private System.Windows.Forms.Label extrasLabel1;
-        private System.Windows.Forms.ComboBox cornerSymbolCombo;
+        private System.Windows.Forms.ComboBox openingSymbolAngle;
         private System.Windows.Forms.Label extrasLabel2;
         private System.Windows.Forms.Label extrasLabel3;
-        private System.Windows.Forms.TextBox extrasTextBox1;
+        private System.Windows.Forms.TextBox openingSymbolHeight;
         private System.Windows.Forms.Label extrasLabel4;
         private System.Windows.Forms.Label extrasLabel5;
-        private System.Windows.Forms.ComboBox extrasCombo1;
+        private System.Windows.Forms.ComboBox openingSymbolFile;
         private System.Windows.Forms.Label extrasLabel6;
-        private System.Windows.Forms.ComboBox endSymbolCombo;
-        private System.Windows.Forms.ComboBox extrasCombo3;
+        private System.Windows.Forms.ComboBox openingSymbolColor;
+        private System.Windows.Forms.ComboBox openingSymbolNumber;
         private System.Windows.Forms.CheckBox extrasCheckBox6;
         private System.Windows.Forms.Label extrasLabel7;
         private System.Windows.Forms.TextBox chamfer2Symbols;
         private System.Windows.Forms.CheckBox extrasCheckBox7;
         private System.Windows.Forms.Label extrasLabel8;
         private System.Windows.Forms.TextBox chamfer2Edges;
-        private System.Windows.Forms.ComboBox extrasCombo4;
+        private System.Windows.Forms.ComboBox secondaryPartsComboBox;
         private System.Windows.Forms.CheckBox extrasCheckBox8;
-        private System.Windows.Forms.ComboBox extrasCombo5;
+        private System.Windows.Forms.ComboBox mainPartsComboBox;
         private System.Windows.Forms.CheckBox extrasCheckBox9;
         private System.Windows.Forms.Label extrasLabel9;
         private System.Windows.Forms.Label extrasLabel10;
@@ -225,7 +225,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         private System.Windows.Forms.CheckBox extrasCheckBox12;
         private System.Windows.Forms.CheckBox extrasCheckBox13;
         private System.Windows.Forms.CheckBox extrasCheckBox14;
-        private System.Windows.Forms.ComboBox extraColorComboBox;
+        private System.Windows.Forms.ComboBox extraAngleComboBox;
         private System.Windows.Forms.Label extrasLabel12;
         private System.Windows.Forms.Label extrasLabel13;
         private System.Windows.Forms.TextBox extraHeightTextBox;
@@ -233,25 +233,25 @@ namespace CS_Create_Chamfer_Symbols_DR075
         private System.Windows.Forms.Label extrasLabel15;
         private System.Windows.Forms.ComboBox extraSymbolComboBox;
         private System.Windows.Forms.Label extrasLabel16;
-        private System.Windows.Forms.ComboBox extraAngleComboBox;
+        private System.Windows.Forms.ComboBox extraColorComboBox;
         private System.Windows.Forms.ComboBox extraNumberComboBox;
         private System.Windows.Forms.Label extrasLabel17;
-        private System.Windows.Forms.TextBox extrasTextBox5;
+        private System.Windows.Forms.TextBox openingDistanceTextBox;
         private System.Windows.Forms.CheckBox extrasCheckBox15;
         private System.Windows.Forms.PictureBox extrasPictureBox;
         private System.Windows.Forms.CheckBox extrasCheckBox16;
         private System.Windows.Forms.Label extrasLabel18;
-        private System.Windows.Forms.ComboBox extrasCombo10;
+        private System.Windows.Forms.ComboBox frontViewsComboBox;
         private System.Windows.Forms.Label extrasLabel19;
         private System.Windows.Forms.TabPage summaryTab;
         private System.Windows.Forms.TextBox chamfer4Edges;
         private System.Windows.Forms.CheckBox extraEdgeCheckBox;
-        private System.Windows.Forms.ComboBox chamferModeComboBox;
+        private System.Windows.Forms.ComboBox customViewTypeComboBox;
         private System.Windows.Forms.TextBox chamfer4Symbols;
         private System.Windows.Forms.Label summaryLabel;
         private System.Windows.Forms.Label summaryLabel1;
         private System.Windows.Forms.CheckBox cutCheckBox;
-        private System.Windows.Forms.CheckBox firstOptionTextBox;
+        private System.Windows.Forms.CheckBox chamfer4SymbolsCheckBox;
         private System.Windows.Forms.TextBox chamfer5Edges;
         private System.Windows.Forms.Label summaryLabel2;
         private System.Windows.Forms.Label summaryLabel3;
@@ -259,7 +259,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         private System.Windows.Forms.CheckBox secondOptionCheckBox;
         private System.Windows.Forms.CheckBox secondExtraCheckBox;
         private System.Windows.Forms.CheckBox enableCheckBox2;
-        private System.Windows.Forms.ComboBox drawingTypeCombo2;
+        private System.Windows.Forms.ComboBox customViewOpenTypeComboBox;
             #endregion
         #endregion  // Options.dlg Dialog members
 
@@ -341,7 +341,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
         #endregion
 
-        private void OnPlaceholderClick(object sender, EventArgs e) {
+        private void OnAttributesLoaded(object sender, EventArgs e) {
         }
 
         #endregion
@@ -366,7 +366,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             cornerHatchCombo.Items.Clear();
             cornerStyleCombo.Items.Clear();
             extraSymbolComboBox.Items.Clear();
-            extrasCombo1.Items.Clear();
+            openingSymbolFile.Items.Clear();
 
             foreach (String oneLibrary in symbolLibraries)
             {
@@ -381,7 +381,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 cornerHatchCombo.Items.Add(oneLibrary);
                 cornerStyleCombo.Items.Add(oneLibrary);
                 extraSymbolComboBox.Items.Add(oneLibrary);
-                extrasCombo1.Items.Add(oneLibrary);
+                openingSymbolFile.Items.Add(oneLibrary);
             }
 
             string defaultLibrary = ResourceStrings.aro(17291);
@@ -400,11 +400,11 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 cornerHatchCombo.Text = defaultLibrary;
                 cornerStyleCombo.Text = defaultLibrary;
                 extraSymbolComboBox.Text = defaultLibrary;
-                extrasCombo1.Text = defaultLibrary;
+                openingSymbolFile.Text = defaultLibrary;
             }
             else
             {
-                // An empty Text is ignored by OnPrimaryAngleChanged, so a blank library is never
+                // An empty Text is ignored by OnSymbol1FileChanged, so a blank library is never
                 // written as an attribute value.
                 primaryAngleCombo.Text = "";
                 fourthCombo.Text = "";
@@ -417,7 +417,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 cornerHatchCombo.Text = "";
                 cornerStyleCombo.Text = "";
                 extraSymbolComboBox.Text = "";
-                extrasCombo1.Text = "";
+                openingSymbolFile.Text = "";
             }
 
             // setup the vertical position lists
@@ -429,7 +429,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             // Repeated calls would append a second set of 256 entries, because these lists are
             // never cleared first.
             primaryIndexCombo.Items.AddRange(Positions);
-            // Every position list starts at value 2, and OnPrimaryIndexChanged stores the index,
+            // Every position list starts at value 2, and OnSymbol1NumberChanged stores the index,
             // which is also the value.
             primaryIndexCombo.SelectedIndex = 2;
             fifthIndexCombo.Items.AddRange(Positions);
@@ -452,8 +452,8 @@ namespace CS_Create_Chamfer_Symbols_DR075
             cornerScaleCombo.SelectedIndex = 2;
             extraNumberComboBox.Items.AddRange(Positions);
             extraNumberComboBox.SelectedIndex = 2;
-            extrasCombo3.Items.AddRange(Positions);
-            extrasCombo3.SelectedIndex = 2;
+            openingSymbolNumber.Items.AddRange(Positions);
+            openingSymbolNumber.SelectedIndex = 2;
 
             // set combobox color list comboboxes and parameter for drawing color
             firstColorCombo.Items.AddRange(Constants.SymbolColorComboboxColorNames);
@@ -524,18 +524,18 @@ namespace CS_Create_Chamfer_Symbols_DR075
             cornerWeightCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cornerWeightCombo.Text = "";
             cornerWeightCombo.SelectedIndex = 4;
-            extraAngleComboBox.Items.AddRange(Constants.SymbolColorComboboxColorNames);
-            extraAngleComboBox.MaxDropDownItems = Constants.SymbolColorComboboxColorNames.Length;
-            extraAngleComboBox.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            extraAngleComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            extraAngleComboBox.Text = "";
-            extraAngleComboBox.SelectedIndex = 4;
-            endSymbolCombo.Items.AddRange(Constants.SymbolColorComboboxColorNames);
-            endSymbolCombo.MaxDropDownItems = Constants.SymbolColorComboboxColorNames.Length;
-            endSymbolCombo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            endSymbolCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            endSymbolCombo.Text = "";
-            endSymbolCombo.SelectedIndex = 4;
+            extraColorComboBox.Items.AddRange(Constants.SymbolColorComboboxColorNames);
+            extraColorComboBox.MaxDropDownItems = Constants.SymbolColorComboboxColorNames.Length;
+            extraColorComboBox.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            extraColorComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            extraColorComboBox.Text = "";
+            extraColorComboBox.SelectedIndex = 4;
+            openingSymbolColor.Items.AddRange(Constants.SymbolColorComboboxColorNames);
+            openingSymbolColor.MaxDropDownItems = Constants.SymbolColorComboboxColorNames.Length;
+            openingSymbolColor.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            openingSymbolColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            openingSymbolColor.Text = "";
+            openingSymbolColor.SelectedIndex = 4;
 
             // add drawing type list items
             int i_drawingType = 0;
@@ -543,8 +543,8 @@ namespace CS_Create_Chamfer_Symbols_DR075
             // (Item2); both drawing type lists get identical entries in the same order.
             while (i_drawingType < Constants.drawingTypes.Length)
             {
-                chamferModeComboBox.Items.Add(new ComboboxItem(localization.GetText(Constants.drawingTypes[i_drawingType].Item1), Constants.drawingTypes[i_drawingType].Item2));
-                drawingTypeCombo2.Items.Add(new ComboboxItem(localization.GetText(Constants.drawingTypes[i_drawingType].Item1), Constants.drawingTypes[i_drawingType].Item2));
+                customViewTypeComboBox.Items.Add(new ComboboxItem(localization.GetText(Constants.drawingTypes[i_drawingType].Item1), Constants.drawingTypes[i_drawingType].Item2));
+                customViewOpenTypeComboBox.Items.Add(new ComboboxItem(localization.GetText(Constants.drawingTypes[i_drawingType].Item1), Constants.drawingTypes[i_drawingType].Item2));
                 i_drawingType ++;
             }
 
@@ -655,13 +655,13 @@ namespace CS_Create_Chamfer_Symbols_DR075
             cornerRepeatCombo.SelectedIndex = 0;
             cornerCombo.Items.AddRange(General_Mark_Angles);
             cornerCombo.SelectedIndex = 0;
-            extraColorComboBox.Items.AddRange(General_Mark_Angles);
-            extraColorComboBox.SelectedIndex = 0;
-            cornerSymbolCombo.Items.AddRange(General_Mark_Angles);
-            cornerSymbolCombo.SelectedIndex = 0;
+            extraAngleComboBox.Items.AddRange(General_Mark_Angles);
+            extraAngleComboBox.SelectedIndex = 0;
+            openingSymbolAngle.Items.AddRange(General_Mark_Angles);
+            openingSymbolAngle.SelectedIndex = 0;
         }
 
-        private void OnPrimaryAngleChanged(object sender, EventArgs e)
+        private void OnSymbol1FileChanged(object sender, EventArgs e)
         {
             // A blank library name, as set when the default library is missing, is not stored.
             if (primaryAngleCombo.Text != String.Empty)
@@ -670,7 +670,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             }
         }
 
-        private void OnPrimaryIndexChanged(object sender, EventArgs e)
+        private void OnSymbol1NumberChanged(object sender, EventArgs e)
         {
             // SelectedIndex is -1 while nothing is selected, for example when Items is cleared;
             // that value is not stored.
