@@ -524,67 +524,67 @@ namespace CS_Create_Chamfer_Symbols_DR075
         /// </summary>
         private List<Constants.DialogSymbol> CollectSymbols()
         {
-            List<Constants.DialogSymbol> str = new List<Constants.DialogSymbol>();
+            List<Constants.DialogSymbol> symbols = new List<Constants.DialogSymbol>();
 
             Constants.DialogSymbol item = CreateSymbol(GetAttributeValue<string>(primaryAngleCombo), GetAttributeValue<int>(primaryIndexCombo), GetAttributeValue<int>(firstColorCombo), GetAttributeValue<string>(spacingTextBox), GetAttributeValue<int>(angleValueCombo));
-            str.Add(item);
+            symbols.Add(item);
 
             item = CreateSymbol(GetAttributeValue<string>(fourthCombo), GetAttributeValue<int>(fifthIndexCombo), GetAttributeValue<int>(fourthColorCombo), GetAttributeValue<string>(fourthTextBox), GetAttributeValue<int>(fourthAngleCombo));
-            str.Add(item);
+            symbols.Add(item);
 
             item = CreateSymbol(GetAttributeValue<string>(fourthIndexCombo), GetAttributeValue<int>(fourthRotationCombo), GetAttributeValue<int>(symbol3Color), GetAttributeValue<string>(symbol3Height), GetAttributeValue<int>(symbol3Angle));
-            str.Add(item);
+            symbols.Add(item);
 
             item = CreateSymbol(GetAttributeValue<string>(secondaryIndexCombo), GetAttributeValue<int>(symbol4Number), GetAttributeValue<int>(secondColorCombo), GetAttributeValue<string>(secondaryTextBox), GetAttributeValue<int>(secondaryAngleCombo));
-            str.Add(item);
+            symbols.Add(item);
 
             item = CreateSymbol(GetAttributeValue<string>(circleCombo), GetAttributeValue<int>(plusCombo), GetAttributeValue<int>(crossCombo), GetAttributeValue<string>(lineTextBox), GetAttributeValue<int>(lineCombo));
-            str.Add(item);
+            symbols.Add(item);
 
             item = CreateSymbol(GetAttributeValue<string>(gridCombo), GetAttributeValue<int>(offsetCombo), GetAttributeValue<int>(snapCombo), GetAttributeValue<string>(hatchTextBox), GetAttributeValue<int>(hatchCombo));
-            str.Add(item);
+            symbols.Add(item);
 
             item = CreateSymbol(GetAttributeValue<string>(colorNameCombo), GetAttributeValue<int>(fillCombo), GetAttributeValue<int>(colorCombo), GetAttributeValue<string>(symbol7Height), GetAttributeValue<int>(symbol7Angle));
-            str.Add(item);
+            symbols.Add(item);
 
             item = CreateSymbol(GetAttributeValue<string>(repeatCombo), GetAttributeValue<int>(styleCombo), GetAttributeValue<int>(patternCombo), GetAttributeValue<string>(scaleTextBox), GetAttributeValue<int>(scaleCombo));
-            str.Add(item);
+            symbols.Add(item);
 
             // The colour for slot 9 is read from cornerFillColorCombo. The other slots read the
             // combo that their colour handler stores.
             item = CreateSymbol(GetAttributeValue<string>(cornerHatchCombo), GetAttributeValue<int>(cornerSnapCombo), GetAttributeValue<int>(cornerFillColorCombo), GetAttributeValue<string>(cornerPatternTextBox), GetAttributeValue<int>(cornerRepeatCombo));
-            str.Add(item);
+            symbols.Add(item);
 
             item = CreateSymbol(GetAttributeValue<string>(cornerStyleCombo), GetAttributeValue<int>(cornerScaleCombo), GetAttributeValue<int>(cornerWeightCombo), GetAttributeValue<string>(cornerTextBox), GetAttributeValue<int>(cornerCombo));
-            str.Add(item);
+            symbols.Add(item);
 
-            return str;
+            return symbols;
         }
 
         /// <summary>
         /// Builds one symbol definition from stored attribute values. The file name and the indexes
         /// are copied without being checked.
         /// </summary>
-        private Constants.DialogSymbol CreateSymbol(string ValueFileName, int index, int ValueColor, string ValueDefaultHeight, int ValueSymbolIndexCombo)
+        private Constants.DialogSymbol CreateSymbol(string fileName, int number, int color, string height, int angleIndex)
         {
             Constants.DialogSymbol dialogSymbol = new Constants.DialogSymbol();
 
-            dialogSymbol.file = ValueFileName;
+            dialogSymbol.file = fileName;
 
-            dialogSymbol.number = index;
+            dialogSymbol.number = number;
 
-            dialogSymbol.color = ValueColor;
+            dialogSymbol.color = color;
 
             // An empty height string keeps 3.0.
             dialogSymbol.height = 3.0;
 
-            if (ValueDefaultHeight != string.Empty)
-                dialogSymbol.height = double.Parse(ValueDefaultHeight.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
+            if (height != string.Empty)
+                dialogSymbol.height = double.Parse(height.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
 
             // Angle index 0 stores -1.0. Index n reads entry n-1 of symbolAngleRotationValues, so
             // the combo must not hold more entries than that table plus one.
-            if (ValueSymbolIndexCombo != 0)
-                dialogSymbol.angle = Constants.symbolAngleRotationValues[ValueSymbolIndexCombo - 1];
+            if (angleIndex != 0)
+                dialogSymbol.angle = Constants.symbolAngleRotationValues[angleIndex - 1];
             else
                 dialogSymbol.angle = -1.0;
 
@@ -611,7 +611,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         /// Turns one chamfer's mode index and its edge and symbol text into a Chamfering. Edge and
         /// symbol lists are filled only for modes 3 and 4; every other mode returns them empty.
         /// </summary>
-        private Constants.Chamfering CreateChamfer(int textBoxValue, string edgeString, string symbolString)
+        private Constants.Chamfering CreateChamfer(int mode, string edgeString, string symbolString)
         {
             Constants.Chamfering chamfering = new Constants.Chamfering();
 
@@ -619,7 +619,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
             List<int> symbolList = new List<int>();
 
-            string[] _delimiters = new string[] { ResourceStrings.aro(22891) };
+            string[] delimiters = new string[] { ResourceStrings.aro(22891) };
 
             Constants.ChamferApplyOptions applyOn = Constants.ChamferApplyOptions.APPLY_ON_ALL;
 
@@ -627,7 +627,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
             // Mode -1 comes from extrasImageCombo at index 0, because CollectChamfers subtracts
             // one from it. Values above 4 or below -1 keep the APPLY_ON_ALL default.
-            switch (textBoxValue)
+            switch (mode)
             {
                 case -1:
                     applyOn = Constants.ChamferApplyOptions.APPLY_ON_NONE;
@@ -645,13 +645,13 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 case 4:
                     applyOn = Constants.ChamferApplyOptions.APPLY_ON_SELECTED;
 
-                    if (textBoxValue == 4)
+                    if (mode == 4)
                         applyOn = Constants.ChamferApplyOptions.APPLY_ON_ONLY_OUTER;
 
                     // Edge numbers are typed 1-based and stored 0-based, so tokens "1" and "3"
                     // give 0 and 2. Zero, negative and non-numeric tokens are dropped, so the edge
                     // list can be shorter than the number of tokens.
-                    foreach (string edge in edgeString.Split(_delimiters, StringSplitOptions.RemoveEmptyEntries))
+                    foreach (string edge in edgeString.Split(delimiters, StringSplitOptions.RemoveEmptyEntries))
                     {
                         if (int.TryParse(edge, out result) && result > 0)
                             edgeList.Add(result - 1);
@@ -660,13 +660,13 @@ namespace CS_Create_Chamfer_Symbols_DR075
                     // Unlike edges, each symbol token always adds one entry, and an unusable token
                     // adds -1. Positions in the list therefore match the order of the typed
                     // tokens.
-                    string[] str = symbolString.Split(_delimiters, StringSplitOptions.RemoveEmptyEntries);
+                    string[] tokens = symbolString.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
 
-                    for (int i = 0; i < str.Length; i++)
+                    for (int i = 0; i < tokens.Length; i++)
                     {
                         // A token longer than one character that starts with a non-digit has that
                         // character skipped before parsing, so "S4" gives 3 and "10" gives 9.
-                        if (str[i].Length > 1 && !char.IsDigit(str[i][0]) && int.TryParse(str[i].Substring(1), out result))
+                        if (tokens[i].Length > 1 && !char.IsDigit(tokens[i][0]) && int.TryParse(tokens[i].Substring(1), out result))
                         {
                             // Only symbol numbers 1 to 10 are kept, stored 0-based to index the
                             // list built by CollectSymbols. Anything else becomes -1.
@@ -675,7 +675,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                             else
                                 symbolList.Add(-1);
                         }
-                        else if (int.TryParse(str[i], out result) && result > 0 && result <= 10)
+                        else if (int.TryParse(tokens[i], out result) && result > 0 && result <= 10)
                         {
                             symbolList.Add(result - 1);
                         }

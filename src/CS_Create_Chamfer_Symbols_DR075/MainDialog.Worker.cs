@@ -55,19 +55,19 @@ namespace CS_Create_Chamfer_Symbols_DR075
             // -1 stays the value when the box is empty; when the text does not parse, TryParse
             // sets the out value to 0 instead of keeping -1.
             double partDistance = -1;
-            string tempDouble = GetAttributeValue<string>(partDistanceTextBox);
-            if (tempDouble != string.Empty)
+            string distanceText = GetAttributeValue<string>(partDistanceTextBox);
+            if (distanceText != string.Empty)
             {
                 // Commas are turned into dots and the text is read in the invariant culture, so
                 // "2.5" and "2,5" give the same number in any culture.
-                double.TryParse(tempDouble.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out partDistance);
+                double.TryParse(distanceText.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out partDistance);
             }
 
             double openingDistance = -1;
-            tempDouble = GetAttributeValue<string>(openingDistanceTextBox);
-            if (tempDouble != string.Empty)
+            distanceText = GetAttributeValue<string>(openingDistanceTextBox);
+            if (distanceText != string.Empty)
             {
-                double.TryParse(tempDouble.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out openingDistance);
+                double.TryParse(distanceText.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out openingDistance);
             }
 
             // A negative stored index is reset to 0 here, so the flag passed below as
@@ -102,8 +102,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             // warnings are shown, the workplane restored and the model committed in every case.
             try
             {
-                bool progress = chamferCreator.Process(backgroundWorker);
-                if (!progress)
+                if (!chamferCreator.Process(backgroundWorker))
                 {
                     // A false result still drives the bar to its maximum before returning.
                     backgroundWorker.ReportProgress(1000);

@@ -280,8 +280,8 @@ namespace CS_Create_Chamfer_Symbols_DR075
         model = new Tekla.Structures.Model.Model();
         // These helpers are only constructed and never kept, so the constructors are expected to
         // attach themselves to the form.
-        cs_net_lib.UIPosition uIPosition = new cs_net_lib.UIPosition(this, true);
-        cs_net_lib.UIHelp uIHelp = new cs_net_lib.UIHelp(this, helpProvider, saveLoad, ResourceStrings.aro(16403));
+        new cs_net_lib.UIPosition(this, true);
+        new cs_net_lib.UIHelp(this, helpProvider, saveLoad, ResourceStrings.aro(16403));
 
         if (model.GetConnectionStatus() == true)
         {
