@@ -16,7 +16,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         private Tekla.Structures.Drawing.Drawing drawing;
         private View drawingView;
         private List<Constants.PartItem> partItems;
-        private Dictionary<int, Constants.PartProperties> tempDictionary;
+        private Dictionary<int, Constants.PartProperties> partPropertiesById;
 
         public PartsInView(Tekla.Structures.Drawing.Drawing currentDrawing, View currentView)
         {
@@ -47,11 +47,11 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
         private bool SelectParts(Tekla.Structures.Model.Model model, List<Constants.Chamfering> chamferList, ref int progressBarValue, BackgroundWorker backgroundWorker, int maxSize)
         {
-            tempDictionary = new Dictionary<int, Constants.PartProperties>();
+            partPropertiesById = new Dictionary<int, Constants.PartProperties>();
 
             // Each part gets an equal integer share of the progress range. With a range of 50 and
             // 3 parts each step is 16, so the total can fall short of the range.
-            int temp = Convert.ToInt32(maxSize / partItems.Count);
+            int progressStep = Convert.ToInt32(maxSize / partItems.Count);
 
             for (int i = 0; i < partItems.Count; i++)
             {
@@ -62,13 +62,13 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 List<List<Point>> openingOuterPointList;
                 // The last argument tells the geometry code whether this is a general arrangement
                 // drawing.
-                List<List<Point>> temp2 = ChamferGeometry.GetChamferPolygons(currentPart, model, drawingView, (drawing as GADrawing != null), chamferList, out outerPointList, out openingPolygonList, out openingOuterPointList);
+                List<List<Point>> partPolygons = ChamferGeometry.GetChamferPolygons(currentPart, model, drawingView, (drawing as GADrawing != null), chamferList, out outerPointList, out openingPolygonList, out openingOuterPointList);
 
-                if (temp2.Count > 0)
+                if (partPolygons.Count > 0)
                 {
-                    Constants.PartProperties tempPartProp = new Constants.PartProperties
+                    Constants.PartProperties partProperties = new Constants.PartProperties
                     {
-                        partPolygonList = temp2,
+                        partPolygonList = partPolygons,
                         outerPointsList = outerPointList,
                         modelPart = currentPart,
                         isMainPart = partItems[i].isMainPart,
@@ -77,13 +77,13 @@ namespace CS_Create_Chamfer_Symbols_DR075
                     };
                     // Parts are keyed by model identifier; the same part added twice makes Add
                     // throw.
-                    tempDictionary.Add(currentPart.Identifier.ID, tempPartProp);
+                    partPropertiesById.Add(currentPart.Identifier.ID, partProperties);
                 }
-                progressBarValue += temp;
+                progressBarValue += progressStep;
                 backgroundWorker.ReportProgress(progressBarValue);
             }
 
-            return tempDictionary.Count > 0;
+            return partPropertiesById.Count > 0;
         }
 
         public void CreateSymbols(List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultPartSymbol, Constants.DialogSymbol defaultOpeningSymbol, Tekla.Structures.Model.Model model, List<Constants.Chamfering> chamferList, ref int progressBarValue, BackgroundWorker backgroundWorker, int maxSize, double chamferDistance, double chamferOpenDistance, bool createMainOnly, ComboboxItem customViewComboBoxItem, ComboboxItem customViewOpenComboBoxItem)
@@ -91,10 +91,10 @@ namespace CS_Create_Chamfer_Symbols_DR075
             // Offsets are given in paper units and are multiplied by the view scale. With a scale
             // of 20, a distance of 2.5 gives 50 model units, and a negative distance gives the
             // scale times 1, which is 20.
-            double tempPart = chamferDistance * drawingView.Attributes.Scale;
-            if (Compare.LT(chamferDistance, 0)) tempPart = drawingView.Attributes.Scale * 1.0;
-            double tempOpening = chamferOpenDistance * drawingView.Attributes.Scale;
-            if (Compare.LT(chamferOpenDistance, 0)) tempOpening = drawingView.Attributes.Scale * 1.0;
+            double partOffset = chamferDistance * drawingView.Attributes.Scale;
+            if (Compare.LT(chamferDistance, 0)) partOffset = drawingView.Attributes.Scale * 1.0;
+            double openingOffset = chamferOpenDistance * drawingView.Attributes.Scale;
+            if (Compare.LT(chamferOpenDistance, 0)) openingOffset = drawingView.Attributes.Scale * 1.0;
 
             // Half of the progress range is spent on collecting geometry and half on placing
             // symbols. The run stops when no part has chamfer polygons.
@@ -104,9 +104,9 @@ namespace CS_Create_Chamfer_Symbols_DR075
             // does not enumerate the view for every part.
             DrawingObjectEnumerator enumerateAllObjects = drawingView.GetAllObjects();
 
-            int temp = (int)(maxSize / 2.0 / tempDictionary.Count);
+            int progressStep = (int)(maxSize / 2.0 / partPropertiesById.Count);
 
-            foreach (KeyValuePair<int, Constants.PartProperties> item in tempDictionary)
+            foreach (KeyValuePair<int, Constants.PartProperties> item in partPropertiesById)
             {
                 Constants.PartProperties currentPart = item.Value;
                 bool isMainPart = currentPart.isMainPart;
@@ -115,7 +115,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 // openings.
                 Constants.Chamfering currentChamfering = chamferList[0];
                 Constants.Chamfering currentOpeningChamfering = chamferList[2];
-                List<Point> createdOpening = new List<Point>();
+                List<Point> placedPoints = new List<Point>();
                 
                 if (!isMainPart) currentChamfering = chamferList[1];
                
@@ -125,13 +125,13 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
                 if (currentPart.openingPolygonList.Count > 0 && currentOpeningChamfering.chamferApplyOn != Constants.ChamferApplyOptions.APPLY_ON_NONE)
                 {
-                    List<List<Point>> temp3 = currentPart.openingPolygonList;
+                    List<List<Point>> openingPolygons = currentPart.openingPolygonList;
 
-                    for (int i = 0; i < temp3.Count; i++)
+                    for (int i = 0; i < openingPolygons.Count; i++)
                     {
                         // Openings run first and fill the shared point list, so part corners that
                         // coincide with opening corners get no second symbol.
-                        CreateSymbols(dialogSymbolList, defaultOpeningSymbol, currentPart, currentOpeningChamfering, temp3[i], tempOpening, model, true, createMainOnly, currentPart.openingOuterPointList[i], ref createdOpening);
+                        CreateSymbols(dialogSymbolList, defaultOpeningSymbol, currentPart, currentOpeningChamfering, openingPolygons[i], openingOffset, model, true, createMainOnly, currentPart.openingOuterPointList[i], ref placedPoints);
                     }
                 }
 
@@ -139,26 +139,26 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 {
                     // The list is cleared before the merged-outline pass for selected and outer
                     // modes, so opening points do not block part corners there.
-                    createdOpening.Clear();
-                    CreateSymbols(dialogSymbolList, defaultPartSymbol, currentPart, currentChamfering, tempPart, model, false, createMainOnly, currentPart.outerPointsList, ref createdOpening, enumerateAllObjects);
+                    placedPoints.Clear();
+                    CreateSymbols(dialogSymbolList, defaultPartSymbol, currentPart, currentChamfering, partOffset, model, false, createMainOnly, currentPart.outerPointsList, ref placedPoints, enumerateAllObjects);
                 }
                 else
                 {
                     for (int i = 0; i < currentPart.partPolygonList.Count; i++)
                     {
-                        CreateSymbols(dialogSymbolList, defaultPartSymbol, currentPart, currentChamfering, currentPart.partPolygonList[i], tempPart, model, false, createMainOnly, currentPart.outerPointsList, ref createdOpening, enumerateAllObjects);
+                        CreateSymbols(dialogSymbolList, defaultPartSymbol, currentPart, currentChamfering, currentPart.partPolygonList[i], partOffset, model, false, createMainOnly, currentPart.outerPointsList, ref placedPoints, enumerateAllObjects);
                     }
                 }
 
-                progressBarValue = temp + progressBarValue;
+                progressBarValue = progressStep + progressBarValue;
                 backgroundWorker.ReportProgress(progressBarValue);
             }
         }
 
-        private void CreateSymbols(List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.PartProperties currentPart, Constants.Chamfering currentChamfering, List<Point> pointList, double safetyDistance, Tekla.Structures.Model.Model model, bool isOpening, bool createMainOnly, List<Point> outerPointsList, ref List<Point> createdOpening, DrawingObjectEnumerator dObjects = null)
+        private void CreateSymbols(List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.PartProperties currentPart, Constants.Chamfering currentChamfering, List<Point> pointList, double safetyDistance, Tekla.Structures.Model.Model model, bool isOpening, bool createMainOnly, List<Point> outerPointsList, ref List<Point> placedPoints, DrawingObjectEnumerator drawingObjects = null)
         {
             int partId = currentPart.modelPart.Identifier.ID;
-            int first = 0, symbolAngleSet = 0;
+            int first = 0, placedSymbolCount = 0;
 
             Point origin = ChamferGeometry.FindCornerPointInList(pointList, ref first, out _);
 
@@ -166,20 +166,20 @@ namespace CS_Create_Chamfer_Symbols_DR075
             // the settings then means this corner.
             ChamferGeometry.NormalizePointOrder(ref pointList, first);
             
-            List<Point> tempOtherPartsInside = new List<Point>();
-            List<Point> tempPartsWithHole = new List<Point>();
+            List<Point> pointsInOtherParts = new List<Point>();
+            List<Point> handledPoints = new List<Point>();
             if (!isOpening)
             {
-                tempOtherPartsInside = ChamferGeometry.GetChamferPointsForPart(partId, currentPart, tempDictionary, model, drawingView, createMainOnly, dObjects, (drawing as GADrawing != null));
+                pointsInOtherParts = ChamferGeometry.GetChamferPointsForPart(partId, currentPart, partPropertiesById, model, drawingView, createMainOnly, drawingObjects, (drawing as GADrawing != null));
             }
 
-            Constants.DialogSymbol tempGlobalSymbol = defaultSymbol;
+            Constants.DialogSymbol symbol = defaultSymbol;
             for (first = 0; first < pointList.Count; first++)
             {
                 // A point is skipped if any earlier call already placed a symbol there, if this
                 // call already handled or rejected it, or, for parts only, if it lies inside
                 // another part in the view.
-                if (createdOpening.Contains(pointList[first]) || tempPartsWithHole.Contains(pointList[first]) || (!isOpening && tempOtherPartsInside.Contains(pointList[first]))) continue;
+                if (placedPoints.Contains(pointList[first]) || handledPoints.Contains(pointList[first]) || (!isOpening && pointsInOtherParts.Contains(pointList[first]))) continue;
 
                 // The empty branches accept the point; any other combination of mode and point
                 // falls to the else branch, which marks the point as handled without a symbol.
@@ -190,94 +190,93 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL) { }
                 else
                 {
-                    tempPartsWithHole.Add(pointList[first]);
+                    handledPoints.Add(pointList[first]);
                     continue;
                 }
 
-                Point tempPoint;
+                Point labelPoint;
                 int valuedSymbolIndex;
                 double valuedSymbolAngle;
                
                 if (!isOpening)
                 {
-                    tempPoint = ChamferGeometry.GetChamferLabelPoint(pointList, first, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
+                    labelPoint = ChamferGeometry.GetChamferLabelPoint(pointList, first, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
                 }
                 else
                 {
-                    tempPoint = ChamferGeometry.GetLabelPointWithAngle(pointList, first, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
+                    labelPoint = ChamferGeometry.GetLabelPointWithAngle(pointList, first, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
                 }
 
                 if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL || currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL_OUTER)
                 {
-                    tempGlobalSymbol = defaultSymbol;
+                    symbol = defaultSymbol;
                 }
                 else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_SELECTED || currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ONLY_OUTER)
                 {
                     // Selected and outer-only modes take symbols from the settings in the order
                     // symbols are placed, not by point index. A missing or out-of-range entry
                     // falls back to the default symbol.
-                    if (currentChamfering.symbolList.Count > symbolAngleSet)
+                    if (currentChamfering.symbolList.Count > placedSymbolCount)
                     {
-                        int tempSymbolAngle = currentChamfering.symbolList[symbolAngleSet];
-                        if (tempSymbolAngle < 0 || tempSymbolAngle >= dialogSymbolList.Count)
+                        int symbolIndex = currentChamfering.symbolList[placedSymbolCount];
+                        if (symbolIndex < 0 || symbolIndex >= dialogSymbolList.Count)
                         {
-                            tempGlobalSymbol = defaultSymbol;
+                            symbol = defaultSymbol;
                         }
                         else
                         {
-                            tempGlobalSymbol = dialogSymbolList[tempSymbolAngle];
+                            symbol = dialogSymbolList[symbolIndex];
                         }
                     }
                     else
                     {
-                        tempGlobalSymbol = defaultSymbol;
+                        symbol = defaultSymbol;
                     }
                 }
                 else
                 {
                     // In the remaining modes the symbol is the one that the label point
                     // calculation picked for this corner.
-                    tempGlobalSymbol = dialogSymbolList[valuedSymbolIndex];
+                    symbol = dialogSymbolList[valuedSymbolIndex];
                 }
 
                 // A negative symbol angle means the angle is taken from the corner geometry
                 // instead of a fixed value.
-                if (tempGlobalSymbol.angle < 0)
+                if (symbol.angle < 0)
                 {
                     // automatic
-                    CreateSymbol(drawingView, tempPoint, tempGlobalSymbol, valuedSymbolAngle, partId);
+                    CreateSymbol(drawingView, labelPoint, symbol, valuedSymbolAngle, partId);
                 }
                 else
                 {
-                    CreateSymbol(drawingView, tempPoint, tempGlobalSymbol, tempGlobalSymbol.angle, partId);
+                    CreateSymbol(drawingView, labelPoint, symbol, symbol.angle, partId);
                 }
                 
-                symbolAngleSet++;
+                placedSymbolCount++;
 
                 // The point is recorded in the shared list so later calls for the same part do not
                 // place a second symbol on it.
-                createdOpening.Add(pointList[first]);
-                tempPartsWithHole.Add(pointList[first]);
+                placedPoints.Add(pointList[first]);
+                handledPoints.Add(pointList[first]);
             }
         }
 
-        private void CreateSymbols(List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.PartProperties currentPart, Constants.Chamfering currentChamfering, double safetyDistance, Tekla.Structures.Model.Model model, bool isOpening, bool createMainOnly, List<Point> outerPointsList, ref List<Point> createdOpening, DrawingObjectEnumerator dObjects = null)
+        private void CreateSymbols(List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.PartProperties currentPart, Constants.Chamfering currentChamfering, double safetyDistance, Tekla.Structures.Model.Model model, bool isOpening, bool createMainOnly, List<Point> outerPointsList, ref List<Point> placedPoints, DrawingObjectEnumerator drawingObjects = null)
         {
             int partId = currentPart.modelPart.Identifier.ID;
 
             int chamferIndex = 0;
-            List<Point> otherPartInside = new List<Point>();
-            bool createOtherPartsInside = isOpening;
+            List<Point> pointsInOtherParts = new List<Point>();
             List<List<Point>> polygons;
 
-            if (createOtherPartsInside)
+            if (isOpening)
             {
                 polygons = currentPart.openingPolygonList;
             }
             else
             {
                 polygons = currentPart.partPolygonList;
-                otherPartInside = ChamferGeometry.GetChamferPointsForPart(partId, currentPart, tempDictionary, model, drawingView, createMainOnly, dObjects, (drawing as GADrawing != null));
+                pointsInOtherParts = ChamferGeometry.GetChamferPointsForPart(partId, currentPart, partPropertiesById, model, drawingView, createMainOnly, drawingObjects, (drawing as GADrawing != null));
             }
 
             #region Adjustment
@@ -285,14 +284,14 @@ namespace CS_Create_Chamfer_Symbols_DR075
             // settings refer to the same corner on every run.
             for (int i = 0; i < polygons.Count; i++)
             {
-                List<Point> tempi = polygons[i];
-                ChamferGeometry.FindCornerPointInList(tempi, ref chamferIndex, out _);
-                ChamferGeometry.NormalizePointOrder(ref tempi, chamferIndex);
-                polygons[i] = tempi;
+                List<Point> polygon = polygons[i];
+                ChamferGeometry.FindCornerPointInList(polygon, ref chamferIndex, out _);
+                ChamferGeometry.NormalizePointOrder(ref polygon, chamferIndex);
+                polygons[i] = polygon;
             }
             #endregion
 
-            List<int> p = new List<int>();
+            List<int> groupedIndices = new List<int>();
             List<List<List<Point>>> groupedPoints = new List<List<List<Point>>>();
             
             #region Grouping separate polygons
@@ -301,27 +300,27 @@ namespace CS_Create_Chamfer_Symbols_DR075
             // Grouping is not transitive through later members.
             for (int i = 0; i < polygons.Count; i++)
             {
-                if (!p.Contains(i))
+                if (!groupedIndices.Contains(i))
                 {
-                    p.Add(i);
-                    List<List<Point>> tempList = new List<List<Point>>();
-                    tempList.Add(polygons[i]);
+                    groupedIndices.Add(i);
+                    List<List<Point>> group = new List<List<Point>>();
+                    group.Add(polygons[i]);
                     for (int j = i + 1; j < polygons.Count; j++)
                     {
-                        if (!p.Contains(j))
+                        if (!groupedIndices.Contains(j))
                         {
-                            if (ChamferGeometry.GetSegmentIntersections(polygons[i], polygons[j], out List<Point> tempPoly))
+                            if (ChamferGeometry.GetSegmentIntersections(polygons[i], polygons[j], out List<Point> intersections))
                             {
-                                if (tempPoly.Count > 2)
+                                if (intersections.Count > 2)
                                 {
-                                    tempList.Add(polygons[j]);
-                                    p.Add(j);
+                                    group.Add(polygons[j]);
+                                    groupedIndices.Add(j);
                                 }
                             }
                         }
                     }
 
-                    groupedPoints.Add(tempList);
+                    groupedPoints.Add(group);
                 }
             }
             #endregion
@@ -329,15 +328,15 @@ namespace CS_Create_Chamfer_Symbols_DR075
             for (int h = 0; h < groupedPoints.Count; h++)
             {
                 int chamferCounter = 0;
-                List<List<Point>> tempList = groupedPoints[h];
-                if (tempList.Count > 1)
+                List<List<Point>> group = groupedPoints[h];
+                if (group.Count > 1)
                 {
                     if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_SELECTED)
                     {
                         // For selected edges the merged outline is numbered together with the
                         // inner points of each source polygon, so edge numbers chosen in the
                         // dialog stay stable for overlapping polygons.
-                        Union(tempList, ref createdOpening, createOtherPartsInside, safetyDistance, otherPartInside, dialogSymbolList, defaultSymbol, currentChamfering, partId);
+                        Union(group, ref placedPoints, isOpening, safetyDistance, pointsInOtherParts, dialogSymbolList, defaultSymbol, currentChamfering, partId);
                         continue;
                     }
                     else
@@ -345,32 +344,32 @@ namespace CS_Create_Chamfer_Symbols_DR075
                         // Other modes keep just the merged contour of the first two polygons and
                         // then fall through to the single-polygon branch below. If the merge
                         // yields nothing, the group keeps more than one entry and gets no symbols.
-                        List<PolygonWithHoles> tempGlobalresultList = tempList[0].Union2D(tempList[1]);
-                        if (tempGlobalresultList.Count > 0)
+                        List<PolygonWithHoles> unionResult = group[0].Union2D(group[1]);
+                        if (unionResult.Count > 0)
                         {
-                            List<Point> tempOutline = Geo.ConvertPolygon(tempGlobalresultList[0].contourPolygon);
-                            int p2 = 0;
-                            ChamferGeometry.FindCornerPointInList(tempOutline, ref p2, out _);
-                            ChamferGeometry.NormalizePointOrder(ref tempOutline, p2);
+                            List<Point> outline = Geo.ConvertPolygon(unionResult[0].contourPolygon);
+                            int cornerIndex = 0;
+                            ChamferGeometry.FindCornerPointInList(outline, ref cornerIndex, out _);
+                            ChamferGeometry.NormalizePointOrder(ref outline, cornerIndex);
 
-                            tempList.Clear();
-                            tempList.Add(tempOutline);
+                            group.Clear();
+                            group.Add(outline);
                         }
                     }
                 }
                 
-                if (tempList.Count == 1)
+                if (group.Count == 1)
                 {
-                    List<Point> tempListPoint = tempList[0];
-                    for (int i = 0; i < tempListPoint.Count; i++)
+                    List<Point> points = group[0];
+                    for (int i = 0; i < points.Count; i++)
                     {
-                        CreateChamferSymbols(tempListPoint, i, ref createdOpening, createOtherPartsInside, safetyDistance, otherPartInside, dialogSymbolList, defaultSymbol, currentChamfering, partId, ref chamferCounter, i);
+                        CreateChamferSymbols(points, i, ref placedPoints, isOpening, safetyDistance, pointsInOtherParts, dialogSymbolList, defaultSymbol, currentChamfering, partId, ref chamferCounter, i);
                     }
                 }
             }
         }
 
-        private void Union(List<List<Point>> polygons, ref List<Point> createdOpening, bool createOtherPartsInside, double safetyDistance, List<Point> otherPartInside, List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.Chamfering currentChamfering, int partId)
+        private void Union(List<List<Point>> polygons, ref List<Point> placedPoints, bool isOpening, double safetyDistance, List<Point> pointsInOtherParts, List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.Chamfering currentChamfering, int partId)
         {
             int symbolCounter = 0;
             // Only the first two polygons of the group are merged and only the first contour of
@@ -387,7 +386,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             // Points of the two source outlines that are not vertices of the merged outline are
             // gathered here. The rest of this method slots each one onto the merged edge it lies
             // on, so symbols follow the order of the merged contour.
-            List<PolygonPoint> firstUniquePoints = RaceToTheBottomLeft(outline, polygons[0], polygons[1], out secondUniquePoints);
+            List<PolygonPoint> firstUniquePoints = GetPointsOffOutline(outline, polygons[0], polygons[1], out secondUniquePoints);
 
             int edgeIndex = 0;
             // Edge numbering counts the merged outline's own corners plus each inserted source
@@ -395,7 +394,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             // against these running numbers.
             for (int i = 0; i < outline.Count; i++)
             {
-                CreateChamferSymbols(outline, i, ref createdOpening, createOtherPartsInside, safetyDistance, otherPartInside, dialogSymbolList, defaultSymbol, currentChamfering, partId, ref symbolCounter, edgeIndex);
+                CreateChamferSymbols(outline, i, ref placedPoints, isOpening, safetyDistance, pointsInOtherParts, dialogSymbolList, defaultSymbol, currentChamfering, partId, ref symbolCounter, edgeIndex);
                 edgeIndex++;
 
                 int next = i + 1;
@@ -427,7 +426,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
                 if (pointsOnEdge.Count == 1)
                 {
-                    CreateChamferSymbols(pointsOnEdge[0].polygon, pointsOnEdge[0].index, ref createdOpening, createOtherPartsInside, safetyDistance, otherPartInside, dialogSymbolList, defaultSymbol, currentChamfering, partId, ref symbolCounter, edgeIndex);
+                    CreateChamferSymbols(pointsOnEdge[0].polygon, pointsOnEdge[0].index, ref placedPoints, isOpening, safetyDistance, pointsInOtherParts, dialogSymbolList, defaultSymbol, currentChamfering, partId, ref symbolCounter, edgeIndex);
                     edgeIndex++;
                 }
                 else if (pointsOnEdge.Count > 1)
@@ -443,7 +442,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                     while (distances.Count > 0)
                     {
                         int nearest = distances.IndexOf(distances.Min());
-                        CreateChamferSymbols(pointsOnEdge[nearest].polygon, pointsOnEdge[nearest].index, ref createdOpening, createOtherPartsInside, safetyDistance, otherPartInside, dialogSymbolList, defaultSymbol, currentChamfering, partId, ref symbolCounter, edgeIndex);
+                        CreateChamferSymbols(pointsOnEdge[nearest].polygon, pointsOnEdge[nearest].index, ref placedPoints, isOpening, safetyDistance, pointsInOtherParts, dialogSymbolList, defaultSymbol, currentChamfering, partId, ref symbolCounter, edgeIndex);
                         edgeIndex++;
                         pointsOnEdge.RemoveAt(nearest);
                         distances.RemoveAt(nearest);
@@ -452,76 +451,76 @@ namespace CS_Create_Chamfer_Symbols_DR075
             }
         }
 
-        private void CreateChamferSymbols(List<Point> tempListPoint, int i, ref List<Point> createdOpening, bool createOtherPartsInside, double safetyDistance, List<Point> otherPartInside, List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.Chamfering currentChamfering, int partId, ref int symbolSetAngle, int edgeIndex)
+        private void CreateChamferSymbols(List<Point> points, int i, ref List<Point> placedPoints, bool isOpening, double safetyDistance, List<Point> pointsInOtherParts, List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.Chamfering currentChamfering, int partId, ref int placedSymbolCount, int edgeIndex)
         {
             // A symbol is placed only when the point has no symbol yet, when it is not covered by
             // another part (openings skip this test), and when the running edge number is among
             // the selected edges.
-            if (!createdOpening.Contains(tempListPoint[i]) && (createOtherPartsInside || !otherPartInside.Contains(tempListPoint[i])) && currentChamfering.edgeList.Contains(edgeIndex))
+            if (!placedPoints.Contains(points[i]) && (isOpening || !pointsInOtherParts.Contains(points[i])) && currentChamfering.edgeList.Contains(edgeIndex))
             {
-                Point tempPoint; 
+                Point labelPoint; 
                 int valuedSymbolIndex;
                 double valuedSymbolAngle;
-                if (!createOtherPartsInside)
+                if (!isOpening)
                 {
-                    tempPoint = ChamferGeometry.GetChamferLabelPoint(tempListPoint, i, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
+                    labelPoint = ChamferGeometry.GetChamferLabelPoint(points, i, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
                 }
                 else
                 {
-                    tempPoint = ChamferGeometry.GetLabelPointWithAngle(tempListPoint, i, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
+                    labelPoint = ChamferGeometry.GetLabelPointWithAngle(points, i, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
                 }
 
-                Constants.DialogSymbol tempSymbol;
-                if (currentChamfering.symbolList.Count > symbolSetAngle)
+                Constants.DialogSymbol symbol;
+                if (currentChamfering.symbolList.Count > placedSymbolCount)
                 {
-                    int tempSymbolAngle = currentChamfering.symbolList[symbolSetAngle];
-                    if (tempSymbolAngle < 0 || tempSymbolAngle >= dialogSymbolList.Count)
+                    int symbolIndex = currentChamfering.symbolList[placedSymbolCount];
+                    if (symbolIndex < 0 || symbolIndex >= dialogSymbolList.Count)
                     {
-                        tempSymbol = defaultSymbol;
+                        symbol = defaultSymbol;
                     }
                     else
                     {
-                        tempSymbol = dialogSymbolList[tempSymbolAngle];
+                        symbol = dialogSymbolList[symbolIndex];
                     }
                 }
                 else
                 {
-                    tempSymbol = defaultSymbol;
+                    symbol = defaultSymbol;
                 }
 
-                if (tempSymbol.angle < 0)
+                if (symbol.angle < 0)
                 {
                     // automatic
-                    CreateSymbol(drawingView, tempPoint, tempSymbol, valuedSymbolAngle, partId);
+                    CreateSymbol(drawingView, labelPoint, symbol, valuedSymbolAngle, partId);
                 }
                 else
                 {
-                    CreateSymbol(drawingView, tempPoint, tempSymbol, tempSymbol.angle, partId);
+                    CreateSymbol(drawingView, labelPoint, symbol, symbol.angle, partId);
                 }
 
                 // The counter advances only when a symbol is placed, so the n-th entry of the
                 // symbol list applies to the n-th placed symbol.
-                symbolSetAngle++;
-                createdOpening.Add(tempListPoint[i]);
+                placedSymbolCount++;
+                placedPoints.Add(points[i]);
             }
         }
 
-        private static void CreateSymbol(View drawingView, Point tempPoint, Constants.DialogSymbol tempSymbol, double symbolAngle, int itemId)
+        private static void CreateSymbol(View drawingView, Point labelPoint, Constants.DialogSymbol symbol, double symbolAngle, int partId)
         {
             Symbol chamferSymbol = null;
             // An empty file name means no symbol is created, and nothing is inserted.
-            if (tempSymbol.file != "")
+            if (symbol.file != "")
             {
-                SymbolInfo symbolInfo = new SymbolInfo(tempSymbol.file, tempSymbol.number);
+                SymbolInfo symbolInfo = new SymbolInfo(symbol.file, symbol.number);
                 Symbol.SymbolAttributes symbolAttributes = new Symbol.SymbolAttributes();
 
-                symbolAttributes.Height = tempSymbol.height;
+                symbolAttributes.Height = symbol.height;
 
-                symbolAttributes.Color = GetColor(tempSymbol.color);
+                symbolAttributes.Color = GetColor(symbol.color);
                 symbolAttributes.Angle = symbolAngle;
                 symbolAttributes.PreferredPlacing = Tekla.Structures.Drawing.PreferredSymbolPlacingTypes.PointPlacingType();
 
-                chamferSymbol = new Symbol(drawingView, tempPoint, symbolInfo, symbolAttributes);
+                chamferSymbol = new Symbol(drawingView, labelPoint, symbolInfo, symbolAttributes);
             }
 
             if (chamferSymbol != null && chamferSymbol.Insert())
@@ -530,7 +529,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 // identifier so symbols from this tool can be found and removed later. Modify
                 // saves the properties.
                 chamferSymbol.SetUserProperty(ResourceStrings.aro(16701), ResourceStrings.aro(16726));
-                chamferSymbol.SetUserProperty(ResourceStrings.aro(16748), itemId);
+                chamferSymbol.SetUserProperty(ResourceStrings.aro(16748), partId);
 
                 chamferSymbol.Modify();
             }
@@ -538,16 +537,16 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
         private static DrawingColors GetColor(int color)
         {
-            DrawingColors tempColor = DrawingColors.Black;
+            DrawingColors drawingColor = DrawingColors.Black;
             Array colorArray = Enum.GetValues(typeof(DrawingColors));
             // The color index chooses a name from the combo box list, and that name is looked up
             // among the enum names. Black is the default, also for a name the enum does not hold.
-            int valueIndices = Array.FindIndex(Enum.GetNames(typeof(DrawingColors)), a => a.Equals(Constants.SymbolColorComboboxColorNames[color]));
-            if (valueIndices >= 0 && Enum.IsDefined(typeof(DrawingColors), colorArray.GetValue(valueIndices)))
+            int nameIndex = Array.FindIndex(Enum.GetNames(typeof(DrawingColors)), a => a.Equals(Constants.SymbolColorComboboxColorNames[color]));
+            if (nameIndex >= 0 && Enum.IsDefined(typeof(DrawingColors), colorArray.GetValue(nameIndex)))
             {
-                tempColor = (DrawingColors)colorArray.GetValue(valueIndices);
+                drawingColor = (DrawingColors)colorArray.GetValue(nameIndex);
             }
-            return tempColor;
+            return drawingColor;
         }
 
         /// <summary>
@@ -555,37 +554,37 @@ namespace CS_Create_Chamfer_Symbols_DR075
         /// outline. The out list holds such points of the second outline, except any already taken
         /// from the first. Each point keeps its source polygon and index.
         /// </summary>
-        private static List<PolygonPoint> RaceToTheBottomLeft(List<Point> ownPolygon, List<Point> ownOuterPoints, List<Point> otherOuterPoints, out List<PolygonPoint> tempo2)
+        private static List<PolygonPoint> GetPointsOffOutline(List<Point> outline, List<Point> firstPolygon, List<Point> secondPolygon, out List<PolygonPoint> secondPoints)
         {
-            List<PolygonPoint> ownUncommonPoints = new List<PolygonPoint>(), otherUncommonPoints = new List<PolygonPoint>();
+            List<PolygonPoint> firstUncommonPoints = new List<PolygonPoint>(), secondUncommonPoints = new List<PolygonPoint>();
             List<Point> pointsAdded = new List<Point>();
 
-            ownOuterPoints.ForEach(o =>
+            firstPolygon.ForEach(o =>
             {
-                if (!ownPolygon.Contains(o))
+                if (!outline.Contains(o))
                 {
                     pointsAdded.Add(o);
-                    PolygonPoint tempPoint;
-                    tempPoint.polygon = ownOuterPoints;
-                    tempPoint.point = o;
-                    tempPoint.index = ownOuterPoints.IndexOf(o);
-                    ownUncommonPoints.Add(tempPoint);
+                    PolygonPoint polygonPoint;
+                    polygonPoint.polygon = firstPolygon;
+                    polygonPoint.point = o;
+                    polygonPoint.index = firstPolygon.IndexOf(o);
+                    firstUncommonPoints.Add(polygonPoint);
                 }
             });
-            otherOuterPoints.ForEach(o =>
+            secondPolygon.ForEach(o =>
             {
-                if (!ownPolygon.Contains(o) && !pointsAdded.Contains(o))
+                if (!outline.Contains(o) && !pointsAdded.Contains(o))
                 {
                     pointsAdded.Add(o);
-                    PolygonPoint tempPoint;
-                    tempPoint.polygon = otherOuterPoints;
-                    tempPoint.point = o;
-                    tempPoint.index = otherOuterPoints.IndexOf(o);
-                    otherUncommonPoints.Add(tempPoint);
+                    PolygonPoint polygonPoint;
+                    polygonPoint.polygon = secondPolygon;
+                    polygonPoint.point = o;
+                    polygonPoint.index = secondPolygon.IndexOf(o);
+                    secondUncommonPoints.Add(polygonPoint);
                 }
             });
-            tempo2 = otherUncommonPoints;
-            return ownUncommonPoints;
+            secondPoints = secondUncommonPoints;
+            return firstUncommonPoints;
         }
 
         private struct PolygonPoint
