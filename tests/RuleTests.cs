@@ -145,7 +145,7 @@ namespace CS_Create_Chamfer_Symbols_DR075.Tests
             Assert.Equal(new object[] { 3, 225.0 }, new[] { offset[4], Math.Round((double)offset[5], 6) });
 
             object[] opening = { square, 1, null, 10.0 * Math.Sqrt(2), 0, 0.0 };
-            Assert.Equal("110,-10", Text(new[] { (Point)Scene.Call(Geometry, "GetLabelPointWithAngle", opening) }));
+            Assert.Equal("110,-10", Text(new[] { (Point)Scene.Call(Geometry, "GetOpeningLabelPoint", opening) }));
             Assert.Equal(new object[] { 2, 135.0 }, new[] { opening[4], Math.Round((double)opening[5], 6) });
         }
 

@@ -23,28 +23,26 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
         /// <summary>
         /// Returns the outer contours of the part as seen from above, flattened to Z = 0. The out
-        /// lists carry the corner points that count as chamfers and the hole outlines. Parts with
+        /// lists carry the corner points off the bounding box and the hole outlines. Parts with
         /// 500 or more fitted faces are skipped, so every list comes back empty and nothing is
         /// committed.
         /// </summary>
-        public static List<List<Point>> GetChamferPolygons(Part part, Model model, Tekla.Structures.Drawing.View view, bool useWholePart, List<Constants.Chamfering> chamferings, out List<Point> chamferPoints, out List<List<Point>> holePolygons, out List<List<Point>> holeChamferPoints)
+        public static List<List<Point>> GetChamferPolygons(Part part, Model model, Tekla.Structures.Drawing.View view, bool useWholePart, List<Constants.Chamfering> chamferings, out List<Point> offBoundsPoints, out List<List<Point>> holePolygons, out List<List<Point>> holeOffBoundsPoints)
         {
             List<Polygon> contours = new List<Polygon>();
             List<List<Point>> partPolygons = new List<List<Point>>();
-            chamferPoints = new List<Point>();
-            holeChamferPoints = new List<List<Point>>();
+            offBoundsPoints = new List<Point>();
+            holeOffBoundsPoints = new List<List<Point>>();
             holePolygons = new List<List<Point>>();
             List<Polygon> holes = new List<Polygon>();
             part.Select();
             List<List<Point>> faces = Intersect.GetPartFacesPoints(part, Solid.SolidCreationTypeEnum.FITTED);
-            int faceCount = faces.Count;
             int maxFaceCount = 500;
             // The face limit bounds the cost of slicing one plane per distinct height level, since
             // each slice intersects all faces.
-            if (faceCount < maxFaceCount)
+            if (faces.Count < maxFaceCount)
             {
-                AABB restrictionBox = view.RestrictionBox;
-                contours = CollectSlicePolygons(part, model, faces, restrictionBox, useWholePart, out holes);
+                contours = CollectSlicePolygons(part, model, faces, view.RestrictionBox, useWholePart, out holes);
                 SetPlane setPlane = new SetPlane(model);
                 Point minPoint = part.GetSolid().MinimumPoint;
                 Vector axisX = part.GetCoordinateSystem().AxisX;
@@ -99,10 +97,10 @@ namespace CS_Create_Chamfer_Symbols_DR075
                     }
                     for (int i = 0; i < contours.Count; i++)
                     {
-                        // Only corners off the bounding-box edges are kept as chamfer points.
-                        // Corners that lie on the box are taken to be ordinary rectangle corners.
-                        chamferPoints.AddRange(GetPointsOffBounds(contours[i], bounds));
-                        // Chamfer points are collected from every contour, but only contours with
+                        // Only corners off the bounding-box edges are kept here. Corners that lie
+                        // on the box are taken to be ordinary rectangle corners.
+                        offBoundsPoints.AddRange(GetPointsOffBounds(contours[i], bounds));
+                        // Off-bounds points are collected from every contour, but only contours with
                         // at least three points become polygons.
                         if (contours[i].Points.Count > 2)
                         {
@@ -157,8 +155,8 @@ namespace CS_Create_Chamfer_Symbols_DR075
                     }
                 }
 
-                // Hole chamfer points are computed only for the numbered option. Otherwise each
-                // hole gets an empty point list, which keeps holeChamferPoints index-aligned with
+                // Hole off-bounds points are computed only for the numbered option. Otherwise each
+                // hole gets an empty point list, which keeps holeOffBoundsPoints index-aligned with
                 // holePolygons.
                 if (holes.Count > 0 && chamferings != null && chamferings[2].chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_OUTER_NUMBERED)
                 {
@@ -184,7 +182,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                             holeBounds.MaxX = firstPoint.X;
                             holeBounds.MaxY = firstPoint.Y;
                             ExpandBounds(holes[i].Points, ref holeBounds);
-                            holeChamferPoints.Add(GetPointsOffBounds(holes[i], holeBounds));
+                            holeOffBoundsPoints.Add(GetPointsOffBounds(holes[i], holeBounds));
                             holePolygons.Add(GeometryHelpers.GetPolygonPoints(holes[i]));
                         }
                     }
@@ -195,7 +193,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                     for (int i = 0; i < holes.Count; i++)
                     {
                         holePolygons.Add(GeometryHelpers.GetPolygonPoints(holes[i]));
-                        holeChamferPoints.Add(new List<Point>());
+                        holeOffBoundsPoints.Add(new List<Point>());
                     }
                 }
                 model.CommitChanges();
@@ -268,7 +266,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                                 isNew = true;
                                 FlattenPolygon(ref contour);
                                 FindCornerPoint(contour, ref cornerIndex);
-                                StartPolygonAt(ref contour, cornerIndex);
+                                NormalizePolygonOrder(ref contour, cornerIndex);
                                 RemoveCollinearPoints(ref contour);
                                 for (int k = 0; k < contours.Count; k++)
                                 {
@@ -295,7 +293,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                                     Polygon hole = (loops[k] as ArrayList).ToPolygon();
                                     FlattenPolygon(ref hole);
                                     FindCornerPoint(hole, ref cornerIndex);
-                                    StartPolygonAt(ref hole, cornerIndex);
+                                    NormalizePolygonOrder(ref hole, cornerIndex);
                                     RemoveCollinearPoints(ref hole);
                                     for (int n = 0; n < holes.Count; n++)
                                     {
@@ -345,7 +343,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                     Polygon contour = difference[0].contourPolygon;
                     RemoveDuplicatePoints(ref contour);
                     int startIndex = 0;
-                    StartPolygonAt(ref contour, startIndex);
+                    NormalizePolygonOrder(ref contour, startIndex);
                     RemoveCollinearPoints(ref contour);
                     if (contour.Points.Count > 2)
                     {
@@ -476,7 +474,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             Polygon result = new Polygon();
             for (int i = 1; i < polygon.Points.Count; i++)
             {
-                if (Geo.CompareTwoPoints3D(polygon.Points[i] as Point, polygon.Points[i - 1] as Point) || Compare.LE(Distance.PointToPoint(polygon.Points[i] as Point, polygon.Points[i - 1] as Point), 0.85))
+                if (Geo.CompareTwoPoints3D(polygon.Points[i] as Point, polygon.Points[i - 1] as Point) || Compare.LE(Distance.PointToPoint(polygon.Points[i] as Point, polygon.Points[i - 1] as Point), Constants.pointTollerance))
                 {
                     polygon.Points.RemoveAt(i - 1);
                     i--;
@@ -485,20 +483,20 @@ namespace CS_Create_Chamfer_Symbols_DR075
             if (polygon.Points.Count > 3)
             {
                 double angle = GetAngleAtPoint(polygon.Points[polygon.Points.Count - 1] as Point, polygon.Points[0] as Point, polygon.Points[1] as Point);
-                if (!IsAngleNear(angle, 180, 1.5) && !IsAngleNear(angle, 0, 1.5))
+                if (!IsAngleNear(angle, 180, Constants.lineAngleTollerance) && !IsAngleNear(angle, 0, Constants.lineAngleTollerance))
                 {
                     result.Points.Add(polygon.Points[0] as Point);
                 }
                 for (int i = 2; i < polygon.Points.Count; i++)
                 {
                     angle = GetAngleAtPoint(polygon.Points[i - 2] as Point, polygon.Points[i - 1] as Point, polygon.Points[i] as Point);
-                    if (!IsAngleNear(angle, 180, 1.5) && !IsAngleNear(angle, 0, 1.5))
+                    if (!IsAngleNear(angle, 180, Constants.lineAngleTollerance) && !IsAngleNear(angle, 0, Constants.lineAngleTollerance))
                     {
                         result.Points.Add(polygon.Points[i - 1] as Point);
                     }
                 }
                 angle = GetAngleAtPoint(polygon.Points[polygon.Points.Count - 2] as Point, polygon.Points[polygon.Points.Count - 1] as Point, polygon.Points[0] as Point);
-                if (!IsAngleNear(angle, 180, 1.5) && !IsAngleNear(angle, 0, 1.5))
+                if (!IsAngleNear(angle, 180, Constants.lineAngleTollerance) && !IsAngleNear(angle, 0, Constants.lineAngleTollerance))
                 {
                     result.Points.Add(polygon.Points[polygon.Points.Count - 1] as Point);
                 }
@@ -534,9 +532,8 @@ namespace CS_Create_Chamfer_Symbols_DR075
         /// </summary>
         public static double GetSignedAngleBetween(Vector first, Vector second)
         {
-            double angle = 0;
-            angle = GeometryHelpers.ToDegrees(first.GetAngleBetween(second));
-            if (Compare.GT(((Point)first.GetNormal().Cross(second.GetNormal()).GetNormal()).X, 0))
+            double angle = GeometryHelpers.ToDegrees(first.GetAngleBetween(second));
+            if (Compare.GT(first.GetNormal().Cross(second.GetNormal()).GetNormal().X, 0))
             {
                 angle = 360 - angle;
             }
@@ -771,13 +768,13 @@ namespace CS_Create_Chamfer_Symbols_DR075
         /// it appears in the drawing, and if mainPartsOnly is set, only if it is its assembly's
         /// main part.
         /// </summary>
-        public static List<Point> GetChamferPointsForPart(int partId, Constants.PartProperties partProperties, Dictionary<int, Constants.PartProperties> partPropertiesById, Model model, Tekla.Structures.Drawing.View view, bool mainPartsOnly, Tekla.Structures.Drawing.DrawingObjectEnumerator drawingObjects, bool useWholePart)
+        public static List<Point> GetNeighbourCrossingPoints(int partId, Constants.PartProperties partProperties, Dictionary<int, Constants.PartProperties> partPropertiesById, Model model, Tekla.Structures.Drawing.View view, bool mainPartsOnly, Tekla.Structures.Drawing.DrawingObjectEnumerator drawingObjects, bool useWholePart)
         {
             List<Point> result = new List<Point>();
             Solid solid = partProperties.modelPart.GetSolid();
             Vector offset = new Vector(solid.MaximumPoint - solid.MinimumPoint);
             offset.Normalize(2);
-            foreach (ModelObject modelObject in model.GetModelObjectSelector().GetObjectsByBoundingBox(solid.MinimumPoint - (Point)offset, solid.MaximumPoint + (Point)offset))
+            foreach (ModelObject modelObject in model.GetModelObjectSelector().GetObjectsByBoundingBox(solid.MinimumPoint - offset, solid.MaximumPoint + offset))
             {
                 int id = modelObject.Identifier.ID;
                 Part neighbour = modelObject as Part;
@@ -798,9 +795,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 {
                     if (!mainPartsOnly || id == neighbour.GetAssembly().GetMainPart().Identifier.ID)
                     {
-                        List<Point> chamferPoints;
-                        List<List<Point>> holePolygons, holeChamferPoints;
-                        neighbourPolygons = GetChamferPolygons(neighbour, model, view, useWholePart, null, out chamferPoints, out holePolygons, out holeChamferPoints);
+                        neighbourPolygons = GetChamferPolygons(neighbour, model, view, useWholePart, null, out _, out _, out _);
                     }
                 }
                 for (int i = 0; i < neighbourPolygons.Count; i++)
@@ -849,7 +844,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         /// second.X or last.Y &lt;= second.Y. The aim is one shared direction for every loop that
         /// starts at the same corner.
         /// </summary>
-        private static void StartPolygonAt(ref Polygon polygon, int startIndex)
+        private static void NormalizePolygonOrder(ref Polygon polygon, int startIndex)
         {
             Polygon reordered = new Polygon();
             for (int i = startIndex; i < polygon.Points.Count; i++)
@@ -970,16 +965,16 @@ namespace CS_Create_Chamfer_Symbols_DR075
             toNext.Normalize();
             Vector toPrevious = new Vector(previous - corner);
             toPrevious.Normalize();
-            Vector bisector = new Vector((Point)toNext + (Point)toPrevious);
+            Vector bisector = new Vector(toNext + toPrevious);
             bisector.Normalize();
-            result = new Point(corner + (Point)(2 * bisector));
+            result = new Point(corner + 2 * bisector);
             if (Geo.IsPointInsidePolygon2D(points, result))
             {
-                result = new Point(corner - (Point)(distance * bisector));
+                result = new Point(corner - distance * bisector);
             }
             else
             {
-                result = new Point(corner + (Point)(distance * bisector));
+                result = new Point(corner + distance * bisector);
             }
             return result;
         }
@@ -988,7 +983,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
         /// Same placement as GetChamferLabelPoint, but with a different quadrant numbering: 3 is
         /// left-below, 0 is left-above, 2 is right-below and 1 is right-above.
         /// </summary>
-        public static Point GetLabelPointWithAngle(List<Point> points, int index, Tekla.Structures.Drawing.View view, double offset, out int quadrant, out double angle)
+        public static Point GetOpeningLabelPoint(List<Point> points, int index, Tekla.Structures.Drawing.View view, double offset, out int quadrant, out double angle)
         {
             Point corner = points[index];
             Point labelPoint = new Point();

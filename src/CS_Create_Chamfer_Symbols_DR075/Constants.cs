@@ -164,10 +164,10 @@ namespace CS_Create_Chamfer_Symbols_DR075
         {
             public Part modelPart;
             public List<List<Point>> partPolygonList;
-            public List<Point> outerPointsList;
+            public List<Point> offBoundsPointsList;
             public bool isMainPart;
             public List<List<Point>> openingPolygonList;
-            public List<List<Point>> openingOuterPointList;
+            public List<List<Point>> openingOffBoundsPointList;
         }
 
         public enum ButtonClickedOptions

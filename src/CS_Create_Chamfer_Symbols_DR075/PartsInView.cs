@@ -58,22 +58,22 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 Tekla.Structures.Model.Part currentPart = partItems[i].modelPart;
                 currentPart.Select();
                 List<List<Point>> openingPolygonList;
-                List<Point> outerPointList;
-                List<List<Point>> openingOuterPointList;
+                List<Point> offBoundsPointList;
+                List<List<Point>> openingOffBoundsPointList;
                 // The last argument tells the geometry code whether this is a general arrangement
                 // drawing.
-                List<List<Point>> partPolygons = ChamferGeometry.GetChamferPolygons(currentPart, model, drawingView, (drawing as GADrawing != null), chamferList, out outerPointList, out openingPolygonList, out openingOuterPointList);
+                List<List<Point>> partPolygons = ChamferGeometry.GetChamferPolygons(currentPart, model, drawingView, (drawing as GADrawing != null), chamferList, out offBoundsPointList, out openingPolygonList, out openingOffBoundsPointList);
 
                 if (partPolygons.Count > 0)
                 {
                     Constants.PartProperties partProperties = new Constants.PartProperties
                     {
                         partPolygonList = partPolygons,
-                        outerPointsList = outerPointList,
+                        offBoundsPointsList = offBoundsPointList,
                         modelPart = currentPart,
                         isMainPart = partItems[i].isMainPart,
                         openingPolygonList = openingPolygonList,
-                        openingOuterPointList = openingOuterPointList
+                        openingOffBoundsPointList = openingOffBoundsPointList
                     };
                     // Parts are keyed by model identifier; the same part added twice makes Add
                     // throw.
@@ -131,7 +131,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                     {
                         // Openings run first and fill the shared point list, so part corners that
                         // coincide with opening corners get no second symbol.
-                        CreateSymbols(dialogSymbolList, defaultOpeningSymbol, currentPart, currentOpeningChamfering, openingPolygons[i], openingOffset, model, true, createMainOnly, currentPart.openingOuterPointList[i], ref placedPoints);
+                        CreateSymbols(dialogSymbolList, defaultOpeningSymbol, currentPart, currentOpeningChamfering, openingPolygons[i], openingOffset, model, true, createMainOnly, currentPart.openingOffBoundsPointList[i], ref placedPoints);
                     }
                 }
 
@@ -140,13 +140,13 @@ namespace CS_Create_Chamfer_Symbols_DR075
                     // The list is cleared before the merged-outline pass for selected and outer
                     // modes, so opening points do not block part corners there.
                     placedPoints.Clear();
-                    CreateSymbols(dialogSymbolList, defaultPartSymbol, currentPart, currentChamfering, partOffset, model, false, createMainOnly, currentPart.outerPointsList, ref placedPoints, enumerateAllObjects);
+                    CreateSymbols(dialogSymbolList, defaultPartSymbol, currentPart, currentChamfering, partOffset, model, false, createMainOnly, currentPart.offBoundsPointsList, ref placedPoints, enumerateAllObjects);
                 }
                 else
                 {
                     for (int i = 0; i < currentPart.partPolygonList.Count; i++)
                     {
-                        CreateSymbols(dialogSymbolList, defaultPartSymbol, currentPart, currentChamfering, currentPart.partPolygonList[i], partOffset, model, false, createMainOnly, currentPart.outerPointsList, ref placedPoints, enumerateAllObjects);
+                        CreateSymbols(dialogSymbolList, defaultPartSymbol, currentPart, currentChamfering, currentPart.partPolygonList[i], partOffset, model, false, createMainOnly, currentPart.offBoundsPointsList, ref placedPoints, enumerateAllObjects);
                     }
                 }
 
@@ -155,7 +155,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             }
         }
 
-        private void CreateSymbols(List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.PartProperties currentPart, Constants.Chamfering currentChamfering, List<Point> pointList, double safetyDistance, Tekla.Structures.Model.Model model, bool isOpening, bool createMainOnly, List<Point> outerPointsList, ref List<Point> placedPoints, DrawingObjectEnumerator drawingObjects = null)
+        private void CreateSymbols(List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.PartProperties currentPart, Constants.Chamfering currentChamfering, List<Point> pointList, double safetyDistance, Tekla.Structures.Model.Model model, bool isOpening, bool createMainOnly, List<Point> offBoundsPointsList, ref List<Point> placedPoints, DrawingObjectEnumerator drawingObjects = null)
         {
             int partId = currentPart.modelPart.Identifier.ID;
             int first = 0, placedSymbolCount = 0;
@@ -170,7 +170,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             List<Point> handledPoints = new List<Point>();
             if (!isOpening)
             {
-                pointsInOtherParts = ChamferGeometry.GetChamferPointsForPart(partId, currentPart, partPropertiesById, model, drawingView, createMainOnly, drawingObjects, (drawing as GADrawing != null));
+                pointsInOtherParts = ChamferGeometry.GetNeighbourCrossingPoints(partId, currentPart, partPropertiesById, model, drawingView, createMainOnly, drawingObjects, (drawing as GADrawing != null));
             }
 
             Constants.DialogSymbol symbol = defaultSymbol;
@@ -183,10 +183,10 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
                 // The empty branches accept the point; any other combination of mode and point
                 // falls to the else branch, which marks the point as handled without a symbol.
-                if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL_OUTER && !outerPointsList.Contains(pointList[first])) { }
+                if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL_OUTER && !offBoundsPointsList.Contains(pointList[first])) { }
                 else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_SELECTED && currentChamfering.edgeList.Contains(first)) { }
                 else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ONLY_OUTER && currentChamfering.edgeList.Contains(first)) { }
-                else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_OUTER_NUMBERED && !outerPointsList.Contains(pointList[first])) { }
+                else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_OUTER_NUMBERED && !offBoundsPointsList.Contains(pointList[first])) { }
                 else if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL) { }
                 else
                 {
@@ -204,7 +204,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 }
                 else
                 {
-                    labelPoint = ChamferGeometry.GetLabelPointWithAngle(pointList, first, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
+                    labelPoint = ChamferGeometry.GetOpeningLabelPoint(pointList, first, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
                 }
 
                 if (currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL || currentChamfering.chamferApplyOn == Constants.ChamferApplyOptions.APPLY_ON_ALL_OUTER)
@@ -261,7 +261,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             }
         }
 
-        private void CreateSymbols(List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.PartProperties currentPart, Constants.Chamfering currentChamfering, double safetyDistance, Tekla.Structures.Model.Model model, bool isOpening, bool createMainOnly, List<Point> outerPointsList, ref List<Point> placedPoints, DrawingObjectEnumerator drawingObjects = null)
+        private void CreateSymbols(List<Constants.DialogSymbol> dialogSymbolList, Constants.DialogSymbol defaultSymbol, Constants.PartProperties currentPart, Constants.Chamfering currentChamfering, double safetyDistance, Tekla.Structures.Model.Model model, bool isOpening, bool createMainOnly, List<Point> offBoundsPointsList, ref List<Point> placedPoints, DrawingObjectEnumerator drawingObjects = null)
         {
             int partId = currentPart.modelPart.Identifier.ID;
 
@@ -276,7 +276,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
             else
             {
                 polygons = currentPart.partPolygonList;
-                pointsInOtherParts = ChamferGeometry.GetChamferPointsForPart(partId, currentPart, partPropertiesById, model, drawingView, createMainOnly, drawingObjects, (drawing as GADrawing != null));
+                pointsInOtherParts = ChamferGeometry.GetNeighbourCrossingPoints(partId, currentPart, partPropertiesById, model, drawingView, createMainOnly, drawingObjects, (drawing as GADrawing != null));
             }
 
             #region Adjustment
@@ -467,7 +467,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
                 }
                 else
                 {
-                    labelPoint = ChamferGeometry.GetLabelPointWithAngle(points, i, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
+                    labelPoint = ChamferGeometry.GetOpeningLabelPoint(points, i, drawingView, safetyDistance, out valuedSymbolIndex, out valuedSymbolAngle);
                 }
 
                 Constants.DialogSymbol symbol;
