@@ -31,14 +31,14 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 		}
 
 		// Read initial values from the interface
-		public void CreateChamfersInit(List<Constants.DialogSymbol> symList, Constants.DialogSymbol defPartSymb, Constants.DialogSymbol defOpenSymb, Constants.ButtonClickedOptions applyBut,
-			List<string> listView, bool deleteOld, List<Constants.Chamfering> chamferItem, double distance, double openDistance, bool createMain, bool createSec, bool createFrontView, 
+		public void CreateChamfersInit(List<Constants.DialogSymbol> symList, Constants.DialogSymbol defPartSymb, Constants.DialogSymbol defOpenSymb, Constants.ButtonClickedOptions applyOption,
+			List<string> viewNames, bool deleteOld, List<Constants.Chamfering> chamferItem, double distance, double openDistance, bool createMain, bool createSec, bool createFrontView, 
 			ComboboxItem customViewTypeComboBoxItem, ComboboxItem customViewOpenTypeComboBoxItem, bool treatSections) {
 			dialogSymbols = symList;
 			defaultPartSymbol = defPartSymb;
 			defaultOpeningSymbol = defOpenSymb;
-			applyOption = applyBut;
-			viewNames = listView;
+			this.applyOption = applyOption;
+			this.viewNames = viewNames;
 			this.deleteOld = deleteOld;
 
 			chamferItems = chamferItem;
@@ -76,7 +76,7 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 					int size1 = drawingSelectedObjects.GetSize();
 					int sizeCounter1 = 1;
 					// A third of the progress range is used for collecting the parts
-					int origpval = progressValue;
+					int startProgress = progressValue;
 					while( drawingSelectedObjects.MoveNext()) {
 						if( drawingSelectedObjects.Current is Part) {
 							CreatePartsInViewForDrawingPartList( drawingSelectedObjects.Current as Part, drawing, ref mpTreatedList);
@@ -85,8 +85,8 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 						// Progress is relative to the value at loop start. Example: with 5
 						// selected objects and range 980, the third object reports (int)(3 / 5.0 *
 						// 326.67) = 196, plus 20.
-						int numerOfItems = (int)( ( (double)sizeCounter1 / (double)size1) * ( progressRange / 3.0));
-						progressValue = numerOfItems + origpval;
+						int itemsProgress = (int)( ( (double)sizeCounter1 / size1) * ( progressRange / 3.0));
+						progressValue = itemsProgress + startProgress;
 						bgWorker.ReportProgress( progressValue);
 						sizeCounter1++;
 					}
@@ -102,29 +102,29 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 				}
 			} else if( applyOption == Constants.ButtonClickedOptions.SELECTED_VIEWS) {
 				if( drawing != null) {
-					DrawingObjectEnumerator currentdoe = drawingHandler.GetDrawingObjectSelector().GetSelected();
+					DrawingObjectEnumerator selectedObjects = drawingHandler.GetDrawingObjectSelector().GetSelected();
 
 					// A third of the progress range is used for collecting the parts
-					int size1 = currentdoe.GetSize();
+					int size1 = selectedObjects.GetSize();
 					int sizeCounter1 = 1;
 
-					int origpval = progressValue;
-					while( currentdoe.MoveNext()) {
-						if( currentdoe.Current is View) {
-							View tempView = ( currentdoe.Current as View);
-							tempView.Select();
+					int startProgress = progressValue;
+					while( selectedObjects.MoveNext()) {
+						if( selectedObjects.Current is View) {
+							View view = ( selectedObjects.Current as View);
+							view.Select();
 							// An empty name list accepts every selected view. Otherwise the
 							// upper-cased view name must be in the list, or the view must be a
 							// section view while sections are treated. This means the list entries
 							// must be upper case to match.
-							if( viewNames.Count == 0 || ( viewNames.Count > 0 && ( viewNames.Contains( tempView.Name.ToUpper()) || ( treatSections && ( tempView.ViewType == View.ViewTypes.SectionView))))) {
-								CreatePartsInView( drawing, tempView);
+							if( viewNames.Count == 0 || ( viewNames.Count > 0 && ( viewNames.Contains( view.Name.ToUpper()) || ( treatSections && ( view.ViewType == View.ViewTypes.SectionView))))) {
+								CreatePartsInView( drawing, view);
 							}
 						}
 						// progressRange / 3 is integer division here, unlike the 3.0 used for
 						// selected parts, so 980 gives 326 rather than 326.67.
-						int numerOfItems = (int)( ( (double)sizeCounter1 / (double)size1) * ( progressRange / 3));
-						progressValue = numerOfItems + origpval;
+						int itemsProgress = (int)( ( (double)sizeCounter1 / size1) * ( progressRange / 3));
+						progressValue = itemsProgress + startProgress;
 						bgWorker.ReportProgress( progressValue);
 						sizeCounter1++;
 					}
@@ -148,7 +148,7 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 			// empty here because of the check above.
 			int loopCount = (int)( progressRange * 0.66 / partsInViews.Count);
 			for( int k = 0; k < partsInViews.Count; k++) {
-				CreateWeldSymbols2( partsInViews[k], bgWorker, loopCount);
+				CreateSymbolsInView( partsInViews[k], bgWorker, loopCount);
 			}
 
 			RestoreSymbolFile();
@@ -159,34 +159,34 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 		}
 
 		// Multi drawing operation
-		private bool HandleMultiDrawings( BackgroundWorker porgressUpdater) {
-			List<Drawing> mutilpleDrawings = GetSelectedDrawings();
-			if( mutilpleDrawings.Count == 0) {
+		private bool HandleMultiDrawings( BackgroundWorker progressUpdater) {
+			List<Drawing> selectedDrawings = GetSelectedDrawings();
+			if( selectedDrawings.Count == 0) {
 				warningMessages.Add( localization.GetText( ResourceStrings.aro( 16652)));
 				RestoreSymbolFile();
 				return false;
 			}
 
-			int loopCount = mutilpleDrawings.Count;
+			int loopCount = selectedDrawings.Count;
 			bool isAnalysed = false;
 			// A third of the progress range is used per drawing for collecting and two thirds for creating
-			int eachDrawingProgressLoop = (int)( ( progressRange * 0.33) / mutilpleDrawings.Count);
-			int eachPartProgressLoop = (int)( ( progressRange * 0.66) / mutilpleDrawings.Count);
+			int eachDrawingProgressLoop = (int)( ( progressRange * 0.33) / selectedDrawings.Count);
+			int eachPartProgressLoop = (int)( ( progressRange * 0.66) / selectedDrawings.Count);
 
 			Drawing selectedDrawing = drawingHandler.GetActiveDrawing();
 			for( int i = 0; i < loopCount; i ++) {
 				if( drawingHandler.GetActiveDrawing() != null) {
 					// A drawing that is already active is not reopened. Any other active drawing
 					// is closed with changes saved before the next one is made active.
-					if( !drawingHandler.GetActiveDrawing().IsSameDatabaseObject( mutilpleDrawings[i])) {
+					if( !drawingHandler.GetActiveDrawing().IsSameDatabaseObject( selectedDrawings[i])) {
 						drawingHandler.CloseActiveDrawing( true);
-						drawingHandler.SetActiveDrawing( mutilpleDrawings[i], true);
+						drawingHandler.SetActiveDrawing( selectedDrawings[i], true);
 					}
 				} else {
-					drawingHandler.SetActiveDrawing( mutilpleDrawings[i], true);
+					drawingHandler.SetActiveDrawing( selectedDrawings[i], true);
 				}
 
-				DrawingObjectEnumerator subDrawingsSelected = mutilpleDrawings[i].GetSheet().GetViews();
+				DrawingObjectEnumerator subDrawingsSelected = selectedDrawings[i].GetSheet().GetViews();
 				// The part list is rebuilt per drawing, so views of earlier drawings are not
 				// processed again.
 				partsInViews = new List<PartsInView>();
@@ -200,16 +200,16 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 							// Front and back views are skipped unless front-view creation is
 							// enabled. Other views that pass the name filter are always collected.
 							if( createFrontView || ( !createFrontView && !isViewAssumedToBeFront))
-								CreatePartsInView( mutilpleDrawings[i], currentView);
+								CreatePartsInView( selectedDrawings[i], currentView);
 						}
 					}
 				}
 				// Changes are committed before creation so that symbol deletions from
 				// CreatePartsInView are saved first.
-				mutilpleDrawings[i].CommitChanges();
+				selectedDrawings[i].CommitChanges();
 
 				progressValue += eachDrawingProgressLoop;
-				porgressUpdater.ReportProgress( progressValue);
+				progressUpdater.ReportProgress( progressValue);
 
 				if( partsInViews.Count > 0) 
 					isAnalysed = true;
@@ -218,9 +218,9 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 					partsInViews[j].GetView().Select();
 					// The drawing's creation share is divided among its views. This division is
 					// never by zero because the loop body only runs when the list is non-empty.
-					CreateWeldSymbols2( partsInViews[j], porgressUpdater, eachPartProgressLoop / partsInViews.Count);
+					CreateSymbolsInView( partsInViews[j], progressUpdater, eachPartProgressLoop / partsInViews.Count);
 				}
-				mutilpleDrawings[i].CommitChanges();
+				selectedDrawings[i].CommitChanges();
 			}
 
 			//Reset to the original active drawing
@@ -241,46 +241,45 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 		}
 
 		// Create all the symbols of the parts in a view
-		private void CreateWeldSymbols2( PartsInView pinv, BackgroundWorker bgWorker, int eachPartProgress) {
-			View currVw = pinv.GetView();
-			CoordinateSystem coordSys = currVw.DisplayCoordinateSystem;
+		private void CreateSymbolsInView( PartsInView partsInView, BackgroundWorker bgWorker, int eachPartProgress) {
+			View view = partsInView.GetView();
+			CoordinateSystem coordSys = view.DisplayCoordinateSystem;
 			// The work plane is set to the view's display coordinate system for the symbol
 			// creation and is always reset in finally, even when creation throws.
-			cs_net_lib.SetPlane copl = new cs_net_lib.SetPlane( model);
-			copl.Begin( coordSys);
-			currVw.Select();
+			cs_net_lib.SetPlane workPlane = new cs_net_lib.SetPlane( model);
+			workPlane.Begin( coordSys);
+			view.Select();
 			try {
 				// When createMain is set and createSecondary is not, only main parts are treated.
-				pinv.CreateSymbols( dialogSymbols, this.defaultPartSymbol, this.defaultOpeningSymbol, model, this.chamferItems, ref progressValue, bgWorker, eachPartProgress, distance, this.openDistance, createMain && !createSecondary, customViewTypeItem, customViewOpenTypeItem);
+				partsInView.CreateSymbols( dialogSymbols, this.defaultPartSymbol, this.defaultOpeningSymbol, model, this.chamferItems, ref progressValue, bgWorker, eachPartProgress, distance, this.openDistance, createMain && !createSecondary, customViewTypeItem, customViewOpenTypeItem);
 			} catch( Exception ex) {
 				warningMessages.Add( ex.Message);
 			} finally{
-				copl.End();
+				workPlane.End();
 			}
 
 		}
 
 		// Code needed to get the list of multi drawings
 		public List<Drawing> GetSelectedDrawings() {
-			List<Drawing> multiPleDrawings = new List<Drawing>();
+			List<Drawing> drawings = new List<Drawing>();
 
 			Drawing activeDrawing = drawingHandler.GetActiveDrawing();
 			DrawingEnumerator drawingsSelected = drawingHandler.GetDrawingSelector().GetSelected();
 			while( drawingsSelected.MoveNext()) {
-				Drawing currdrawing = drawingsSelected.Current;
-				multiPleDrawings.Add( currdrawing);
+				drawings.Add( drawingsSelected.Current);
 			}
 			
-			return multiPleDrawings;
+			return drawings;
 		}
 
 		private void CreatePartsInView( Drawing currentDrawing, View currentView) {
-			PartsInView tpinv = new PartsInView( currentDrawing, currentView);
+			PartsInView partsInView = new PartsInView( currentDrawing, currentView);
 
 			DrawingObjectEnumerator viewAllObjects = null;
 
 			// Select only the current view
-			bool valuebool = currentView.Select();
+			currentView.Select();
 
 			// Delete the symbols only in the current view if needed 
 			if( deleteOld) {
@@ -293,41 +292,41 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 			if( viewAllObjects != null) {
 				while( viewAllObjects.MoveNext()) {
 					if( viewAllObjects.Current is Part) {
-						Constants.PartItem ptinv = new Constants.PartItem();
-						ptinv.drawingPart = ( viewAllObjects.Current as Part);
-						Identifier pidentifier = ( viewAllObjects.Current as Part).ModelIdentifier;
+						Constants.PartItem partItem = new Constants.PartItem();
+						partItem.drawingPart = ( viewAllObjects.Current as Part);
+						Identifier modelPartIdentifier = ( viewAllObjects.Current as Part).ModelIdentifier;
 						// ID 0 marks a drawing part with no model object. A part that is drawn
 						// more than once in a view is only added once.
-						if( pidentifier.ID == 0 || mpTreatedList.Contains( pidentifier.ID)) continue;		// Already found this part
+						if( modelPartIdentifier.ID == 0 || mpTreatedList.Contains( modelPartIdentifier.ID)) continue;		// Already found this part
 
-						ptinv.modelPart = model.SelectModelObject( pidentifier) as Tekla.Structures.Model.Part;
-						bool bval1 = ptinv.modelPart?.Select() ?? false;
-						if( !Constants.IsPartValidToUse( ptinv.modelPart)) {
+						partItem.modelPart = model.SelectModelObject( modelPartIdentifier) as Tekla.Structures.Model.Part;
+						partItem.modelPart?.Select();
+						if( !Constants.IsPartValidToUse( partItem.modelPart)) {
 						continue;
 						}
 
-						bool mainpart = ( pidentifier.ID == ptinv.modelPart.GetAssembly().GetMainPart().Identifier.ID);
+						bool mainpart = ( modelPartIdentifier.ID == partItem.modelPart.GetAssembly().GetMainPart().Identifier.ID);
 						// Parts are kept only when their role matches a selected option: main when
 						// createMain is set, and secondary when createSecondary is set.
 						if( !( createMain && mainpart) && !( createSecondary && !mainpart)) {
 						continue;
 						}
 
-						ptinv.isMainPart = mainpart;
-						tpinv.AddPartItem( ptinv);
-						mpTreatedList.Add( pidentifier.ID);
+						partItem.isMainPart = mainpart;
+						partsInView.AddPartItem( partItem);
+						mpTreatedList.Add( modelPartIdentifier.ID);
 					}
 				}
 				// Views without any qualifying parts are not added to the list.
-				if( tpinv.GetListCount() > 0)
-				partsInViews.Add( tpinv);
+				if( partsInView.GetListCount() > 0)
+				partsInViews.Add( partsInView);
 			}
 		}
 
 		// Add a selected drawing part to the parts of its view
 		private void CreatePartsInViewForDrawingPartList( Tekla.Structures.Drawing.Part drawPart, Drawing currentDrawing, ref List<int>mpTreatedList){
-			Constants.PartItem tempPartInView = new Constants.PartItem();
-			tempPartInView.drawingPart = drawPart;
+			Constants.PartItem partItem = new Constants.PartItem();
+			partItem.drawingPart = drawPart;
 
 			Identifier modelPartIdentifier = drawPart.ModelIdentifier;
 			// The ID list is shared across the whole selection, so a part that is selected in
@@ -337,14 +336,14 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 			}
 
 			// Get model part and if its not valid, then skip this part
-			tempPartInView.modelPart = model.SelectModelObject( modelPartIdentifier) as Tekla.Structures.Model.Part;
-			tempPartInView.modelPart?.Select();
-			if( !Constants.IsPartValidToUse( tempPartInView.modelPart)) {
+			partItem.modelPart = model.SelectModelObject( modelPartIdentifier) as Tekla.Structures.Model.Part;
+			partItem.modelPart?.Select();
+			if( !Constants.IsPartValidToUse( partItem.modelPart)) {
 				return;
 			}
 
 			// Check if we are supposed to create a symbol on this part
-			bool isAssemblyMainPart = modelPartIdentifier.ID == tempPartInView.modelPart.GetAssembly().GetMainPart().Identifier.ID;
+			bool isAssemblyMainPart = modelPartIdentifier.ID == partItem.modelPart.GetAssembly().GetMainPart().Identifier.ID;
 			bool isFound = false;
 			if( !( createMain && isAssemblyMainPart) && !( createSecondary && !isAssemblyMainPart)) {
 				return;
@@ -355,18 +354,18 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 				// A part joins an existing group for its view, or a new group is started when none
 				// exists.
 				if( partsInViews[loopCounter].GetView().IsSameDatabaseObject( drawPart.GetView() as View)) {
-					tempPartInView.isMainPart = isAssemblyMainPart;
-					partsInViews[loopCounter].AddPartItem( tempPartInView);
+					partItem.isMainPart = isAssemblyMainPart;
+					partsInViews[loopCounter].AddPartItem( partItem);
 					isFound = true;
 					break;
 				}
 			}
 
 			if( !isFound) {
-				PartsInView pinv = new PartsInView( currentDrawing, drawPart.GetView() as View);
-				tempPartInView.isMainPart = isAssemblyMainPart;
-				pinv.AddPartItem( tempPartInView);
-				partsInViews.Add( pinv);
+				PartsInView partsInView = new PartsInView( currentDrawing, drawPart.GetView() as View);
+				partItem.isMainPart = isAssemblyMainPart;
+				partsInView.AddPartItem( partItem);
+				partsInViews.Add( partsInView);
 			}
 
 			mpTreatedList.Add( modelPartIdentifier.ID);
@@ -378,10 +377,10 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 			}
 
 			// Remember the part in its view, so that its old symbols can be deleted
-			View myview = ( drawPart.GetView() as View);
+			View view = ( drawPart.GetView() as View);
 			isFound = false;
 			for( int w = 0; w < viewPartGroups.Count; w++) {
-				if( viewPartGroups[w].DrawingView.IsSameDatabaseObject( myview)) {
+				if( viewPartGroups[w].DrawingView.IsSameDatabaseObject( view)) {
 					// Present, then just add this part and break the loop
 					viewPartGroups[w].PartIds.Add( modelPartIdentifier.ID);
 					isFound = true;
@@ -397,7 +396,7 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 			List<int> partIds = new List<int>();
 			partIds.Add( modelPartIdentifier.ID);
 			ViewPartGroup viewPartGroup = new ViewPartGroup();
-			viewPartGroup.DrawingView = myview;
+			viewPartGroup.DrawingView = view;
 			viewPartGroup.PartIds = partIds;
 
 			viewPartGroups.Add( viewPartGroup);
@@ -406,7 +405,7 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 		// Check if any of the boolean parts are in view
 		private bool CheckIfAnyBooleanPartsInView( View currentView) {
 			bool foundModelObject = false;
-			bool result1 = currentView.Select();
+			currentView.Select();
 
 			System.Type[] tType = new System.Type[1];
 
@@ -474,7 +473,7 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 
 		// Delete all the symbols
 		private static void DeleteSymbols( DrawingObjectEnumerator viewAllObjects, List<int> mpTreatedList = null) {
-			string modelObjeType = "";
+			string tagValue = "";
 			int partModelId = 0;
 			List<DrawingObject> deleteableItems = new List<DrawingObject>();
 			// SelectInstances is enabled so the symbols are fully read, including their user
@@ -482,27 +481,27 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 			viewAllObjects.SelectInstances = true;
 
 			while( viewAllObjects.MoveNext()) {
-				Symbol pnPart = ( viewAllObjects.Current as Symbol);
-				if( pnPart == null) continue;
+				Symbol symbol = ( viewAllObjects.Current as Symbol);
+				if( symbol == null) continue;
 
-				pnPart.Select();
+				symbol.Select();
 				// A symbol without the property leaves the value alone, so it is cleared first.
-				modelObjeType = "";
-				pnPart.GetUserProperty( ResourceStrings.aro( 16701), ref modelObjeType);
+				tagValue = "";
+				symbol.GetUserProperty( ResourceStrings.aro( 16701), ref tagValue);
 				// Only symbols tagged by this tool are considered. Other symbols are never
 				// deleted.
-				if( !ResourceStrings.aro( 16726).Equals( modelObjeType)) continue;
+				if( !ResourceStrings.aro( 16726).Equals( tagValue)) continue;
 
 				// A null or empty ID list deletes every tagged symbol. Otherwise only symbols
 				// whose stored model part ID is in the list are deleted.
 				if( mpTreatedList != null && mpTreatedList.Count > 0) {
 					// Get the model item
-					pnPart.GetUserProperty( ResourceStrings.aro( 16748), ref partModelId);
+					symbol.GetUserProperty( ResourceStrings.aro( 16748), ref partModelId);
 					if( mpTreatedList.Contains( partModelId)) {
-						deleteableItems.Add( pnPart);
+						deleteableItems.Add( symbol);
 					}
 				} else {
-					deleteableItems.Add( pnPart);
+					deleteableItems.Add( symbol);
 				}
 			}
 
@@ -520,7 +519,7 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 
 		// Back up the symbol file of the model and replace it for the symbol creation
 		private bool CreateBackupSymbolFile() {
-			bool resulta = true;
+			bool result = true;
 			StreamWriter swFile = null;
 			string modelFolder = GetModelFolder();
 			try {
@@ -543,14 +542,14 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 					symbolFileCreated = true;
 				}
 			} catch {
-				resulta = false;
+				result = false;
 			} finally {
 				if( swFile != null) {
 					swFile.Flush();
 					swFile.Close();
 				}
 			}
-			return resulta;
+			return result;
 		}
 
 		// Restore the symbol file of the model
@@ -562,11 +561,11 @@ namespace CS_Create_Chamfer_Symbols_DR075 {
 				if( symbolFileCreated) {
 					File.Delete( modelFolder + ResourceStrings.aro( 16762));
 				} else {
-					FileInfo fInfoa = new FileInfo( modelFolder + ResourceStrings.aro( 16527));
-					if( fInfoa.Exists) {
-						fInfoa.CopyTo( modelFolder + ResourceStrings.aro( 16762), true);
+					FileInfo backupInfo = new FileInfo( modelFolder + ResourceStrings.aro( 16527));
+					if( backupInfo.Exists) {
+						backupInfo.CopyTo( modelFolder + ResourceStrings.aro( 16762), true);
 						// This is done to make sure copying does not happen again to some other model
-						fInfoa.Delete();
+						backupInfo.Delete();
 					}
 				}
 			} catch( System.Exception ex) {
