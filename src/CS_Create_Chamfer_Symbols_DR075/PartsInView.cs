@@ -51,7 +51,7 @@ namespace CS_Create_Chamfer_Symbols_DR075
 
             // Each part gets an equal integer share of the progress range. With a range of 50 and
             // 3 parts each step is 16, so the total can fall short of the range.
-            int progressStep = Convert.ToInt32(maxSize / partItems.Count);
+            int progressStep = maxSize / partItems.Count;
 
             for (int i = 0; i < partItems.Count; i++)
             {
